@@ -1,0 +1,8 @@
+namespace wsControls {
+    /// <summary>
+    /// An empty class with no members.
+    /// </summary>
+    public class Class1
+    {
+    }
+}
