@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using Unversal_Vector_Source.Forms;
 using System.IO;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
