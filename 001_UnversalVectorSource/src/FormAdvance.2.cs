@@ -10,7 +10,6 @@ using MathNet.Filtering.FIR;
 using wsControls;
 using Unversal_Vector_Source.Forms;
 using System.Collections.Generic;
-using Plot2d.dataView;
 
 namespace Unversal_Vector_Source
 {
@@ -522,7 +521,8 @@ namespace Unversal_Vector_Source
 
         private void LoadWfmFromDevice(int index)
         {
-            uvs.Send(String.Format("loadwfm {0}\n", index));
+            // The list index counts from 0, the unit's waveform numbers from 1.
+            uvs.Send(String.Format("loadwfm {0}\n", index + 1));
             // This only paces the progress bar, at about 2 ms per KB page. For 12 pages it reports
             // 0, 8, ..., 91, and the final Read waits for the device's reply.
             for (int i = 0; i < wfmpages1; i++)

@@ -1,5 +1,4 @@
 using MathWorks.MATLAB.NET.Arrays;
-using MathWorks.MATLAB.NET.Utility;
 using System;
 using System.IO;
 using System.Linq;
@@ -28,8 +27,8 @@ public partial class FormAdvance : Forms.GrayForm
         }
         inputs[1] = (MWArray)(MWNumericArray)nrTmBandwidth;
         inputs[2] = (MWArray)(MWNumericArray)nrTmScs;
-        // Fixed fourth generator input of 20.0, passed the same on every call.
-        inputs[3] = (MWArray)20.0;
+        // The fourth generator input is the number of subframes from the SubFrames box.
+        inputs[3] = (MWArray)nrTmSubframes;
         inputs[4] = (MWArray)(MWNumericArray)nrTmTdd;
         // Searches for the largest integer multiple nrTmInx for which nrTmBandwidth * 1.2288 *
         // nrTmInx stays at or below 40. The loop stops one step past that, so the decrement steps
@@ -424,7 +423,7 @@ public partial class FormAdvance : Forms.GrayForm
                 numSourceSampleRate2.Value = 614400000m;
                 break;
             case "Digital Mod":
-                labSourceSampleCount2.Text = txtWaveSymboCount12.Text;
+                labSourceSampleCount2.Text = txtWaveSampleCount12.Text;
                 // The text must parse as a number, or Convert throws.
                 numSourceSampleRate2.Value = Convert.ToDecimal(txtWaveSampleRate12.Text) * 1000000m;
                 labSourceSampleCount2.Visible = true;

@@ -4,18 +4,10 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
-using Unversal_Vector_Source.Config;
 using Unversal_Vector_Source.Forms;
-using Unversal_Vector_Source.mWave;
 
-using NMath;
-using NMath.Filter;
 using wsControls;
-using Unversal_Vector_Source.Control;
-using Unversal_Vector_Source.LIB;
 using System.Runtime;
-using Unversal_Vector_Source.DEV;
-using Unversal_Vector_Source.DSP;
 using MathNet.Filtering.FIR;
 using MathNet.Filtering.Windowing;
 using MathNet.Filtering;

@@ -4,12 +4,9 @@ using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Unversal_Vector_Source.Const;
 using Unversal_Vector_Source.Controls;
 using Unversal_Vector_Source.Forms;
-using Unversal_Vector_Source.Members;
 using Unversal_Vector_Source.wsControls;
-using static Unversal_Vector_Source.Const.AppConst;
 
 namespace Unversal_Vector_Source
 {

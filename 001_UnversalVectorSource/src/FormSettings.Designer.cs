@@ -20,6 +20,10 @@ namespace Unversal_Vector_Source
             this.wsDarkLabUvs = new Unversal_Vector_Source.wsControls.wsDarkLabel();
             this.SuspendLayout();
             // 
+            // systemClose
+            // 
+            this.systemClose.Location = new System.Drawing.Point(278, 6);
+            // 
             // wsDarkLabDevice
             // 
             this.wsDarkLabDevice.BackColor = System.Drawing.Color.Transparent;
