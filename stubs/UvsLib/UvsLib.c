@@ -27,6 +27,7 @@ typedef struct {
     double powr;
     int bbg, mod, outp, exref, lo2, trig, lock;
     int gaini, gainq, phase, ofsi, ofsq;
+    int defaults[5]; /* factory I/Q correction: gain I, gain Q, phase, offset I, offset Q */
     char localip[64];
     char hostip[64];
     wfm_t wfm[MAX_WFMS];
@@ -84,7 +85,7 @@ int Open(void *h)
     if (u->freq == 0) {
         u->freq = 1000000000ULL;
         u->powr = -10;
-        u->gaini = u->gainq = 1024;
+        u->gaini = u->gainq = u->defaults[0] = u->defaults[1] = 1024;
         strcpy(u->localip, "192.168.1.10:5025");
         strcpy(u->hostip, "192.168.1.2");
     }
@@ -144,11 +145,12 @@ static void command(unit_t *u, char *cmd)
     }
     else if (!strcmp(cmd, "iqofs")) { sscanf(arg, "%d,%d", &u->ofsi, &u->ofsq); snprintf(r, rn, "%d,%d", u->ofsi, u->ofsq); }
     else if (!strcmp(cmd, "iqmc?")) snprintf(r, rn, "%d,%d,%d,%d,%d", u->gaini, u->gainq, u->phase, u->ofsi, u->ofsq);
-    else if (!strcmp(cmd, "iqphs?")) snprintf(r, rn, "%d", u->phase);
-    else if (!strcmp(cmd, "gaini?")) snprintf(r, rn, "%d", u->gaini);
-    else if (!strcmp(cmd, "gainq?")) snprintf(r, rn, "%d", u->gainq);
-    else if (!strcmp(cmd, "ofsi?")) snprintf(r, rn, "%d", u->ofsi);
-    else if (!strcmp(cmd, "ofsq?")) snprintf(r, rn, "%d", u->ofsq);
+    /* the single queries report the factory defaults, which Load Defaults puts back */
+    else if (!strcmp(cmd, "gaini?")) snprintf(r, rn, "%d", u->defaults[0]);
+    else if (!strcmp(cmd, "gainq?")) snprintf(r, rn, "%d", u->defaults[1]);
+    else if (!strcmp(cmd, "iqphs?")) snprintf(r, rn, "%d", u->defaults[2]);
+    else if (!strcmp(cmd, "ofsi?")) snprintf(r, rn, "%d", u->defaults[3]);
+    else if (!strcmp(cmd, "ofsq?")) snprintf(r, rn, "%d", u->defaults[4]);
     else if (!strcmp(cmd, "opt?")) snprintf(r, rn, "100 106 121 201 210 221 231 232 235");
     else if (!strcmp(cmd, "localip?")) snprintf(r, rn, "%s", u->localip);
     else if (!strcmp(cmd, "localip")) { snprintf(u->localip, sizeof u->localip, "%s", arg); snprintf(r, rn, "%s", u->localip); }

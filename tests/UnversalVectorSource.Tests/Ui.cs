@@ -40,10 +40,11 @@ namespace UnversalVectorSource.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Waits for the form's background job and its completion handler.</summary>
+        /// <summary>Waits for the form's background job, its completion handler and the progress monitor.</summary>
         public static void Wait(Form f)
         {
-            Pump(() => !Get<BackgroundWorker>(f, "backgroundWorker1").IsBusy);
+            Pump(() => !Get<BackgroundWorker>(f, "backgroundWorker1").IsBusy
+                && !Get<BackgroundWorker>(Get<Uvs8>(f, "uvs"), "background").IsBusy);
         }
 
         /// <summary>
