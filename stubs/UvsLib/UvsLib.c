@@ -32,8 +32,7 @@ typedef struct {
     char hostip[64];
     wfm_t wfm[MAX_WFMS];
     int nwfm;
-    char playing[128];
-    uint32_t playcount, playrate;
+    wfm_t play; /* what the unit plays now */
 } unit_t;
 
 static unit_t units[MAX_UNITS];
@@ -160,13 +159,10 @@ static void command(unit_t *u, char *cmd)
     else if (!strcmp(cmd, "wfmname") && (w = wfm_at(u, arg))) snprintf(r, rn, "%s", w->name);
     else if (!strcmp(cmd, "wfmlen") && (w = wfm_at(u, arg))) snprintf(r, rn, "%ld", w->bytes);
     else if (!strcmp(cmd, "loadwfm") && (w = wfm_at(u, arg))) {
-        snprintf(u->playing, sizeof u->playing, "%s", w->name);
-        u->playcount = w->count;
-        u->playrate = w->rate;
+        u->play = *w;
         snprintf(r, rn, "%s", arg);
     }
-    /* What the unit plays now: name, sample count, sample rate. */
-    else if (!strcmp(cmd, "wfm?")) snprintf(r, rn, "%s,%u,%u", u->playing, u->playcount, u->playrate);
+    else if (!strcmp(cmd, "wfm?")) snprintf(r, rn, "%s,%u,%u", u->play.name, u->play.count, u->play.rate);
     else snprintf(r, rn, "ERR");
 }
 
@@ -259,9 +255,8 @@ int LoadWfm(void *h, const char *filename)
     const char *base = strrchr(filename, '/');
     int ok = u && read_wfm(filename, &w);
     if (ok) {
-        snprintf(u->playing, sizeof u->playing, "%s", base ? base + 1 : filename);
-        u->playcount = w.count;
-        u->playrate = w.rate;
+        snprintf(w.name, sizeof w.name, "%s", base ? base + 1 : filename);
+        u->play = w;
     }
     fprintf(stderr, "UvsLib: LoadWfm(%p, %s) -> %d\n", h, filename, ok);
     return ok;
@@ -272,9 +267,9 @@ int LoadIQ(void *h, const double *data, int count, unsigned int rate)
     unit_t *u = unit_of(h);
     int ok = u && data && count > 0;
     if (ok) {
-        snprintf(u->playing, sizeof u->playing, "IQ");
-        u->playcount = (uint32_t)count;
-        u->playrate = rate;
+        snprintf(u->play.name, sizeof u->play.name, "IQ");
+        u->play.count = (uint32_t)count;
+        u->play.rate = rate;
     }
     fprintf(stderr, "UvsLib: LoadIQ(%p, %d samples, %u Sa/s) -> %d\n", h, count, rate, ok);
     return ok;
