@@ -568,8 +568,8 @@ namespace Unversal_Vector_Source
         }
 
         /// <summary>
-        /// Lock, append and unlock run in this order. An append failure returns while the device is
-        /// still locked.
+        /// Lock, append and unlock run in this order. An append failure unlocks the device before it
+        /// returns.
         /// </summary>
         private bool AppendWfm(string wfmfile)
         {
@@ -584,6 +584,7 @@ namespace Unversal_Vector_Source
             if (!ok)
             {
                 MessageBox.Show("Fail To Add WFM.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                uvs.UnLock();
                 return false;
             }
             ok = uvs.UnLock();
@@ -632,6 +633,7 @@ namespace Unversal_Vector_Source
             if (!ok)
             {
                 MessageBox.Show("Fail To Add WFM.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                uvs.UnLock();
                 return;
             }
             ok = uvs.UnLock();
@@ -688,8 +690,8 @@ namespace Unversal_Vector_Source
             data1_1 = new double[count * 2];
             for (int i = 0; i < count; i++)
             {
-                data1_1[i] = amp * Math.Cos(2 * Math.PI * i / count + phs);
-                data1_1[i + count] = amp * Math.Sin(2 * Math.PI * i / count + phs);
+                data1_1[i] = amp * Math.Cos(2 * Math.PI * freq * i / samplerate1_1 + phs);
+                data1_1[i + count] = amp * Math.Sin(2 * Math.PI * freq * i / samplerate1_1 + phs);
             }
         }
 
@@ -773,13 +775,13 @@ namespace Unversal_Vector_Source
                 wfmSampleCount *= sps12;
                 wfmSampleRate *= sps12;
             }
-            txtWaveSampleCount12.Text = wfmSampleCount.ToString();
-            // FSK raises only the rate, by points per symbol. The sample count shown above is
-            // already fixed before this step and does not include that factor.
+            // FSK raises the count and the rate alike, by points per symbol.
             if (comboMod12.Text == "FSK")
             {
+                wfmSampleCount *= (int)numDigitalModPps12.Value;
                 wfmSampleRate *= (int)numDigitalModPps12.Value;
             }
+            txtWaveSampleCount12.Text = wfmSampleCount.ToString();
             // Shown in MHz. For example, 1,000,000 symbols/s times 4 times 8 shows 32.
             txtWaveSampleRate12.Text = (wfmSampleRate / 1000000).ToString();
             // The division is done in double, so a zero symbol rate shows Infinity instead of

@@ -308,8 +308,9 @@ namespace Unversal_Vector_Source
             fd.DataByte = spread12;
             fd.EnableEdit = true;
             fd.ShowDialog();
-            // The edited data is copied back into the existing array, so the spreading code keeps
-            // its length.
+            // The edited data is copied into a fresh array sized to the returned data, so the
+            // spreading code may change its length in the viewer.
+            spread12 = new byte[fd.DataByte.Length];
             Array.Copy(fd.DataByte,spread12,fd.DataByte.Length);
         }
 
@@ -320,7 +321,8 @@ namespace Unversal_Vector_Source
             fd.DataDouble = filter12;
             fd.EnableEdit = true;
             fd.ShowDialog();
-            // The edited values are copied back in place, so the filter keeps its tap count.
+            // The edited values are copied into a fresh array, so the tap count may change.
+            filter12 = new double[fd.DataDouble.Length];
             Array.Copy(fd.DataDouble, filter12, fd.DataDouble.Length);
         }
 
@@ -519,14 +521,9 @@ namespace Unversal_Vector_Source
 
         private void DigitalMod12()
         {
-            // This always draws a new random stream, whatever the Random/edited source choice, so
-            // edits made in the viewer are not used here.
-            Random r = new Random();
-            bin12 = new byte[NumberOfBinary12];
-            for (int i = 0; i < NumberOfBinary12; i++)
-            {
-                bin12[i] = (byte)(r.Next(256) & 1);
-            }
+            // The source follows the chosen mode: only "Random" draws a new stream, so bits from
+            // another source or edited in the viewer are kept.
+            InfoBin12();
             
             // This method runs on the worker, so progress goes through ReportProgress and not
             // straight to UI controls.
@@ -556,9 +553,9 @@ namespace Unversal_Vector_Source
                     mod12 = comm.AskMod(Ints12, M12, phase12 * Math.PI / 180);
                     break;
                 case "FSK":
-                    // The FSK deviation, symbol rate and points per symbol are read from controls
-                    // here, on the worker thread, and not from the values captured at Generate.
-                    mod12 = comm.FskMod(Ints12, M12, (double)numDigitalModParm12.Value, (double)numSummarySymRate12.Value, (int)numDigitalModPps12.Value, code12);
+                    // The FSK deviation (the parameter box, captured as phase12), symbol rate and
+                    // points per symbol are the values captured at Generate.
+                    mod12 = comm.FskMod(Ints12, M12, phase12, symRate12, pps12, code12);
                     break;
                 case "PSK":
                     mod12 = comm.pskmod(Ints12, M12, phase12 * Math.PI / 180, code12);
@@ -615,6 +612,7 @@ namespace Unversal_Vector_Source
 
             // Every control value is captured here on the UI thread so the worker uses one
             // consistent set of settings.
+            BinaryMode = comboInfo12.Text;
             NumberOfBinary12 = (int)numDigitalInfoLength12.Value;
             CodeBits = (int)numDigitalCodeN12.Value;
             CodeMode = comboCoding12.Text;
@@ -622,6 +620,8 @@ namespace Unversal_Vector_Source
             digmod12 = comboMod12.Text;
             M12 = (int)numDigitalModN12.Value;
             phase12 = (double)numDigitalModParm12.Value;
+            symRate12 = (double)numSummarySymRate12.Value;
+            pps12 = (int)numDigitalModPps12.Value;
 
             SpreadMode = comboDSSS12.Text;
             spreadR = (int)numDsssN12.Value;

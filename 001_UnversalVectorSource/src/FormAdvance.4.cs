@@ -474,7 +474,7 @@ public partial class FormAdvance : Forms.GrayForm
             MessageBox.Show("IQ Sample Count Below Limit.", "WFM", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             return;
         }
-        if (Tx2.Length % 512 != 0)
+        if (Tx2.Length % 256 != 0)
         {
             MessageBox.Show("IQ Sample Count Has To Be N times 128.", "WFM", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             return;
@@ -725,7 +725,7 @@ public partial class FormAdvance : Forms.GrayForm
         if (!Mute)
         {
             numPower.Enabled = false;
-            uvs.Write("powr " + numPower.Value);
+            uvs.Write("powr " + numPower.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
             numPower.Enabled = true;
         }
     }

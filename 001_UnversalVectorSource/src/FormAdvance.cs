@@ -50,6 +50,8 @@ namespace Unversal_Vector_Source
 
         private int NumberOfBinary12 = 0;
         private double phase12;
+        private double symRate12;
+        private int pps12;
         private int spreadUpSample;
         private double[] filterfft12;
 

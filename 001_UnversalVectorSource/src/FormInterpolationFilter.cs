@@ -203,10 +203,9 @@ namespace Unversal_Vector_Source
             // harmless but keeps the fields as the single source for later reads.
             this.IntFactor = (int)this.numIntpFactor.Value;
             this.IntN = (int)this.numIntpN.Value;
-            // The division is integer arithmetic, so the cutoff is truncated before widening to
-            // double: 96 / 8 / 2 gives 6, and 100 / 8 / 2 also gives 6, not 6.25. A factor of 0,
-            // which the spin box allows, throws DivideByZeroException here.
-            double samplerate = this.IntN / this.IntFactor / 2;
+            // The division is done in double, so the cutoff is not truncated: 96 / 8 / 2 gives 6,
+            // and 100 / 8 / 2 gives 6.25. The factor spin box starts at 1.
+            double samplerate = (double)this.IntN / this.IntFactor / 2;
             int b1 = this.IntN / 2;
             // Sampling rate is IntN and the cutoff sits 5% above IntN / (2·factor). With the
             // defaults that is 6.3 of 96, against a nominal 6. Half-order b1 makes the filter 2·b1
@@ -369,6 +368,11 @@ namespace Unversal_Vector_Source
             this.numIntpFactor.Location = new System.Drawing.Point(166, 41);
             this.numIntpFactor.Maximum = new decimal(new int[] {
             100000000,
+            0,
+            0,
+            0});
+            this.numIntpFactor.Minimum = new decimal(new int[] {
+            1,
             0,
             0,
             0});

@@ -58,8 +58,8 @@ namespace Unversal_Vector_Source
                 MessageBox.Show("Fail Send Command.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            DeviceInfo = uvs.Read().TrimEnd();
-            if (!Success)
+            DeviceInfo = uvs.Read()?.TrimEnd();
+            if (string.IsNullOrEmpty(DeviceInfo))
             {
                 MessageBox.Show("Fail To Get Device Info.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

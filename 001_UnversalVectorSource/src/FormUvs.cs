@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -95,92 +96,104 @@ namespace Unversal_Vector_Source
         /// </summary>
         private void QueryDeviceStatus()
         {
-            string line = string.Empty;
-
-            // device info
-            this.uvs.Send("*idn?\n");
-            line = this.uvs.Read();
-            this.wsDarkLabUvs.Text = line.Trim();
-
-            // This guard has to stay up until both number boxes are filled. Otherwise setting them
-            // would fire freq and powr writes back to the device.
-            this.QueryOnly = true;
-
-            // query frequency 
-            this.uvs.Send("freq?\n");
-            line = this.uvs.Read();
-            // The frequency reply must parse as an unsigned integer and the power reply as a
-            // decimal. A non-numeric reply throws here, and QueryOnly then stays true.
-            this.numFrequency.number = (decimal)Convert.ToUInt64(line.Trim());
-            this.numFrequency.UpdateText();
-
-            // query power 
-            this.uvs.Send("powr?\n");
-            line = this.uvs.Read();
-            this.numPower.number = Convert.ToDecimal(line.Trim());
-            this.numPower.UpdateText();
-
-            this.uvs.Send("bbg?\n");
-            line = this.uvs.Read();
-            // A reply of 1 counts as on, and any other integer counts as off.
-            if (Convert.ToInt32(line.Trim()) == 1)
+            try
             {
-                this.bbg = true;
-                this.wsDarkLabBbg.ForeColor = Color.FromArgb(128, 255, 128); 
-            }
-            else
-            {
-                this.bbg = false;
-                this.wsDarkLabBbg.ForeColor = Color.White;
-            }
+                string line = string.Empty;
 
-            this.uvs.Send("mod?\n");
-            line = this.uvs.Read();
-            if (Convert.ToInt32(line.Trim()) == 1)
-            {
-                this.mod = true;
-                this.wsDarkLabMod.ForeColor = Color.FromArgb(128, 255, 128); ;
-            }
-            else
-            {
-                this.mod = false;
-                this.wsDarkLabMod.ForeColor = Color.White;
-            }
+                // device info
+                this.uvs.Send("*idn?\n");
+                line = this.uvs.Read();
+                this.wsDarkLabUvs.Text = line.Trim();
 
-            this.uvs.Send("outp?\n");
-            line = this.uvs.Read();
-            if (Convert.ToInt32(line.Trim()) == 1)
-            {
-                this.rf = true;
-                this.wsDarkLabRF.ForeColor = Color.FromArgb(128, 255, 128); ;
-            }
-            else
-            {
-                this.rf = false;
-                this.wsDarkLabRF.ForeColor = Color.White;
-            }
+                // This guard has to stay up until both number boxes are filled. Otherwise setting them
+                // would fire freq and powr writes back to the device.
+                this.QueryOnly = true;
 
-            this.uvs.Send("exref?\n");
-            line = this.uvs.Read();
-            if (Convert.ToInt32(line.Trim()) == 1)
-            {
-                this.exref = true;
-                this.wsDarkLabRef.Text = "ExtREF";
-                this.wsDarkLabRef.ForeColor = Color.FromArgb(128, 255, 128);
-            }
-            else
-            {
-                this.exref = false;
-                this.wsDarkLabRef.Text = "IntREF";
-                this.wsDarkLabRef.ForeColor = Color.White;
-            }
+                // query frequency 
+                this.uvs.Send("freq?\n");
+                line = this.uvs.Read();
+                // The frequency reply must parse as an unsigned integer and the power reply as a
+                // decimal. A reply that does not parse ends the query with a message, and QueryOnly
+                // is lowered again in finally.
+                this.numFrequency.number = (decimal)Convert.ToUInt64(line.Trim());
+                this.numFrequency.UpdateText();
 
-            this.QueryOnly = false;
+                // query power 
+                this.uvs.Send("powr?\n");
+                line = this.uvs.Read();
+                this.numPower.number = Convert.ToDecimal(line.Trim(), CultureInfo.InvariantCulture);
+                this.numPower.UpdateText();
+
+                this.uvs.Send("bbg?\n");
+                line = this.uvs.Read();
+                // A reply of 1 counts as on, and any other integer counts as off.
+                if (Convert.ToInt32(line.Trim()) == 1)
+                {
+                    this.bbg = true;
+                    this.wsDarkLabBbg.ForeColor = Color.FromArgb(128, 255, 128); 
+                }
+                else
+                {
+                    this.bbg = false;
+                    this.wsDarkLabBbg.ForeColor = Color.White;
+                }
+
+                this.uvs.Send("mod?\n");
+                line = this.uvs.Read();
+                if (Convert.ToInt32(line.Trim()) == 1)
+                {
+                    this.mod = true;
+                    this.wsDarkLabMod.ForeColor = Color.FromArgb(128, 255, 128); ;
+                }
+                else
+                {
+                    this.mod = false;
+                    this.wsDarkLabMod.ForeColor = Color.White;
+                }
+
+                this.uvs.Send("outp?\n");
+                line = this.uvs.Read();
+                if (Convert.ToInt32(line.Trim()) == 1)
+                {
+                    this.rf = true;
+                    this.wsDarkLabRF.Text = "RF ON";
+                    this.wsDarkLabRF.ForeColor = Color.FromArgb(128, 255, 128); ;
+                }
+                else
+                {
+                    this.rf = false;
+                    this.wsDarkLabRF.Text = "RF OFF";
+                    this.wsDarkLabRF.ForeColor = Color.White;
+                }
+
+                this.uvs.Send("exref?\n");
+                line = this.uvs.Read();
+                if (Convert.ToInt32(line.Trim()) == 1)
+                {
+                    this.exref = true;
+                    this.wsDarkLabRef.Text = "ExtREF";
+                    this.wsDarkLabRef.ForeColor = Color.FromArgb(128, 255, 128);
+                }
+                else
+                {
+                    this.exref = false;
+                    this.wsDarkLabRef.Text = "IntREF";
+                    this.wsDarkLabRef.ForeColor = Color.White;
+                }
+            }
+            catch
+            {
+                MessageBox.Show("Fail To Query Device Status.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                this.QueryOnly = false;
+            }
         }
 
         /// <summary>
-        /// This runs on the worker thread. The load result only decides whether the failure box is
-        /// shown, and nothing is passed back to the completion handler.
+        /// This runs on the worker thread. The load result decides whether the failure box is
+        /// shown, and is passed back to the completion handler as the worker's result.
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -188,7 +201,8 @@ namespace Unversal_Vector_Source
             {
                 string filename = (string)e.Argument;
 
-                if (!this.uvs.LoadWaveform(filename))
+                e.Result = this.uvs.LoadWaveform(filename);
+                if (!(bool)e.Result)
                 {
                     MessageBox.Show("Fail Load WFM File.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
                 }
@@ -201,12 +215,11 @@ namespace Unversal_Vector_Source
         }
 
         /// <summary>
-        /// The label takes the file name even when the load failed, because only the work type is
-        /// checked here.
+        /// The label takes the file name only when the load succeeded.
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (this.workType == BackgrandWorkType.WFM)
+            if (this.workType == BackgrandWorkType.WFM && (bool)e.Result)
             {
                 this.wsDarkLabWFM.Text = Path.GetFileNameWithoutExtension(this.wfmFile);
             }
@@ -411,7 +424,7 @@ namespace Unversal_Vector_Source
                 return;
             }
 
-            this.uvs.Write("powr " + this.numPower.Number.ToString());
+            this.uvs.Write("powr " + this.numPower.Number.ToString(CultureInfo.InvariantCulture));
         }
 
         private void wsDarkLabBbg_Click(object sender, EventArgs e)
@@ -459,6 +472,11 @@ namespace Unversal_Vector_Source
                 this.uvs.Read();
                 this.wsDarkLabRF.Text = "RF ON";
                 this.wsDarkLabRF.ForeColor = Color.FromArgb(128, 255, 128);
+                // Modulation that stayed on while RF was off shows as on again.
+                if (this.mod)
+                {
+                    this.wsDarkLabMod.ForeColor = Color.FromArgb(128, 255, 128);
+                }
             }
             else
             {
@@ -468,7 +486,7 @@ namespace Unversal_Vector_Source
                 this.wsDarkLabRF.ForeColor = Color.White;
 
                 // When RF is turned off, the modulation label is greyed out, but the mod flag and
-                // the device's mod setting stay unchanged.
+                // the device's mod setting stay unchanged; turning RF on shows them again.
                 this.wsDarkLabMod.ForeColor = Color.White;
             }
         }

@@ -303,31 +303,31 @@ namespace Unversal_Vector_Source
             return WfmDelLast(Handle);
         }
         /// <summary>
-        /// Locks the panel around the load and always returns true; the results of the lock and the
-        /// load are not checked.
+        /// Locks the panel around the load and returns the load's result; the results of the lock
+        /// and unlock are not checked.
         /// </summary>
         public bool LoadWaveform(string file)
         {
             Send("lock 1\n");
             string rt = Read();
-            LoadWfm(Handle, file);
+            bool ok = LoadWfm(Handle, file);
             Thread.Sleep(1);
             Send("lock 0\n");
             rt = Read();
-            return true;
+            return ok;
         }
         /// <summary>
         /// data holds interleaved I/Q pairs, so the sample count is half its length; 2000 doubles
-        /// give 1000 samples, and an odd last value is ignored.
+        /// give 1000 samples, and an odd last value is ignored. Returns the upload's result.
         /// </summary>
         public bool LoadIQ(double[] data, uint iqrate)
         {
             Send("lock 1\n");
             string rt = Read();
-            LoadIQ(Handle, data, data.Length/2, iqrate);
+            bool ok = LoadIQ(Handle, data, data.Length/2, iqrate);
             Send("lock 0\n");
             rt = Read();
-            return true;
+            return ok;
         }
         /// <summary>
         /// Locks the panel before starting output and leaves it locked; only the DacStart result is
@@ -340,11 +340,11 @@ namespace Unversal_Vector_Source
             return DacStart(Handle);
         }
         /// <summary>
-        /// Also sends lock 1 rather than unlocking, and returns only the DacStop result.
+        /// Unlocks the panel that BbgOn locked, and returns only the DacStop result.
         /// </summary>
         public bool BbgOff()
         {
-           Send("lock 1\n");
+           Send("lock 0\n");
            string rt = Read();
            return DacStop(Handle);
         }

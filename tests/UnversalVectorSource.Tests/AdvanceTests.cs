@@ -84,6 +84,19 @@ namespace UnversalVectorSource.Tests
                 Assert.Single(list.Items);
                 Assert.NotNull(Ui.Answer(() => Ui.Raise(f, "But_Mem_Clr1_Click"), d => Ui.Press(d, "Cancel")));
                 Assert.Single(list.Items);
+
+                // failures leave the unit unlocked: a file it can't read, a delete with nothing left
+                string bad = Ui.Temp("bad.wfm");
+                File.WriteAllBytes(bad, new byte[4]);
+                Assert.Equal("Fail to Add WFM.", Ui.Answer(() =>
+                {
+                    Ui.Raise(f, "But_Mem_Add1_Click");
+                    Ui.Wait(f);
+                }, Ui.File(bad), d => d.Close(), d => d.Close()));
+                Assert.Equal("0", Ui.Unit("lock"));
+                Ui.Answer(() => Ui.Raise(f, "But_Mem_Clr1_Click"), d => Ui.Press(d, "OK"));
+                Assert.NotNull(Ui.Answer(() => Ui.Raise(f, "But_Mem_Del1_Click"), d => d.Close()));
+                Assert.Equal("0", Ui.Unit("lock"));
             }
         }
 
@@ -207,6 +220,44 @@ namespace UnversalVectorSource.Tests
                 Assert.Equal("010.001.002.004", Ui.Unit("hostip?"));
                 Assert.Equal("010.001.002.003", ip.Text);
             }
+        }
+
+        [Fact]
+        public void AnalogToneHasTheFrequencyOfItsRow()
+        {
+            using (var f = Ui.Advance())
+            {
+                Ui.Get<NumericUpDown>(f, "numeAnalogSineFreq11").Value = 15000000;   // ten samples a cycle at 150 MS/s
+                Ui.Raise(f, "ButAnalogSineAdd11_Click");
+                Ui.Raise(f, "ButAnalogSineLoad11_Click");
+                Assert.Equal("IQ,128,150000000", Ui.Unit("wfm?"));
+                double[] iq = Ui.Get<double[]>(f, "data1_1");
+                Assert.Equal(iq[0], iq[10], 9);
+                Assert.Equal(-iq[0], iq[5], 9);
+            }
+        }
+
+        [Fact]
+        public void InterpolationFilterTakesNoFactorBelowOne()
+        {
+            using (var fif = new FormInterpolationFilter())
+            {
+                Ui.Get<NumericUpDown>(fif, "numIntpFactor").Text = "0";
+                fif.Apply();
+                Assert.Equal(1, fif.IntFactor);
+                Assert.Equal(97, fif.coeff.Length);
+            }
+        }
+
+        [Fact]
+        public void PlotPropertyConvertsToItsTextFormAndBack()
+        {
+            var plot = new wsPlotProperty { Title = "Spectrum", Refer = 3 };
+            var converter = TypeDescriptor.GetConverter(plot);
+            Assert.True(converter.CanConvertTo(typeof(StringX)));
+            var back = (wsPlotProperty)converter.ConvertFrom(converter.ConvertTo(plot, typeof(StringX)));
+            Assert.Equal("Spectrum", back.Title);
+            Assert.Equal(3, back.Refer);
         }
 
         [Fact]

@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.Globalization;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Unversal_Vector_Source;
@@ -28,6 +30,15 @@ namespace UnversalVectorSource.Tests
                 Assert.StartsWith("UVS8", Ui.Get<wsDarkLabel>(f, "wsDarkLabUvs").Text);
                 Assert.Equal(2500000000m, Ui.Get<NumberBox>(f, "numFrequency").number);
                 Assert.Equal(-12.5m, Ui.Get<NumberBox>(f, "numPower").number);
+
+                // a unit that stops answering: the query ends with a message, and later edits are
+                // still written once it answers again
+                var uvs = Ui.Get<Uvs8>(f, "uvs");
+                uvs.Close();
+                Assert.Equal("Fail To Query Device Status.", Ui.Answer(() => Ui.Raise(f, "QueryDeviceStatus"), d => d.Close()));
+                uvs.Open(0);
+                Ui.Get<NumberBox>(f, "numFrequency").Number = 2600000000m;
+                Assert.Equal("2600000000", Ui.Unit("freq?"));
             }
         }
 
@@ -40,6 +51,34 @@ namespace UnversalVectorSource.Tests
                 Assert.Equal("3000000000", Ui.Unit("freq?"));
                 Ui.Get<NumberBox>(f, "numPower").Number = -20m;
                 Assert.Equal("-20.00", Ui.Unit("powr?"));
+
+                // typed text: a letter keeps the last number; arrows move the caret once
+                var freq = Ui.Get<NumberBox>(f, "numFrequency");
+                freq.Text = "3,000,x00,000";
+                Ui.Key(freq, Keys.Return);
+                Assert.Equal("3,000,000,000", freq.Text);
+                freq.SelectionStart = 5;
+                Assert.True(Ui.Key(freq, Keys.Left).Handled);
+                Assert.Equal(4, freq.SelectionStart);
+                Assert.True(Ui.Key(freq, Keys.Right).Handled);
+
+                // a culture whose decimal mark is a comma
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    freq.Text = "2,500,000,000";
+                    Ui.Key(freq, Keys.Return);
+                    Assert.Equal("2500000000", Ui.Unit("freq?"));
+                    var power = Ui.Get<NumberBox>(f, "numPower");
+                    power.Number = -20.5m;
+                    Assert.Equal("-20.50", power.Text);
+                    Assert.Equal("-20.50", Ui.Unit("powr?"));
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
+                }
             }
         }
 
@@ -83,6 +122,16 @@ namespace UnversalVectorSource.Tests
                 Ui.Wait(f);
                 Assert.Equal("uvs-test-main", Ui.Get<wsDarkLabel>(f, "wsDarkLabWFM").Text);
                 Assert.Equal("uvs-test-main.wfm,512,50000000", Ui.Unit("wfm?"));
+
+                // a file the unit can't load: the failure is shown and the label keeps the last one
+                string bad = Ui.Temp("bad.wfm");
+                File.WriteAllBytes(bad, new byte[4]);
+                Assert.Equal("Fail Load WFM File.", Ui.Answer(() =>
+                {
+                    Ui.Raise(f, "wsDarkLabWFM_Click");
+                    Ui.Wait(f);
+                }, Ui.File(bad), d => d.Close()));
+                Assert.Equal("uvs-test-main", Ui.Get<wsDarkLabel>(f, "wsDarkLabWFM").Text);
 
                 Ui.Raise(f, "wsDarkLabBbg_Click");
                 Assert.Equal("Please Stop BBG Before Loading Waveform File.",

@@ -22,10 +22,11 @@ namespace UnversalVectorSource.Tests
             return (T)o.GetType().GetField(name, Any).GetValue(o);
         }
 
-        /// <summary>Raises a handler of the form, as its control would.</summary>
+        /// <summary>Raises a handler of the form, as its control would (or calls a method that takes nothing).</summary>
         public static void Raise(object o, string handler)
         {
-            o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { o, EventArgs.Empty });
+            MethodInfo m = o.GetType().GetMethod(handler, Any);
+            m.Invoke(o, m.GetParameters().Length == 0 ? null : new object[] { o, EventArgs.Empty });
         }
 
         public static void Pump(Func<bool> done)
@@ -48,21 +49,23 @@ namespace UnversalVectorSource.Tests
         }
 
         /// <summary>
-        /// Runs act, answers the modal dialog it opens and returns the dialog's message (or title);
-        /// null when no dialog opened.
+        /// Runs act, answers the modal dialogs it opens in turn and returns the last one's message
+        /// (or title); null when no dialog opened.
         /// </summary>
-        public static string Answer(Action act, Action<Form> answer)
+        public static string Answer(Action act, params Action<Form>[] answers)
         {
             string seen = null;
+            int next = 0;
             var known = Application.OpenForms.Cast<Form>().ToList();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && !known.Contains(x));
                 if (f == null) return;
-                timer.Stop();
+                known.Add(f);
+                if (++next == answers.Length) timer.Stop();
                 seen = f.GetType().GetField("msgbox_text", Any)?.GetValue(f) as string ?? f.Text;
-                answer(f);
+                answers[next - 1](f);
             };
             timer.Start();
             act();
@@ -102,6 +105,14 @@ namespace UnversalVectorSource.Tests
             f.uvs.Open(0);
             f.Show();
             return f;
+        }
+
+        /// <summary>Raises the control's KeyDown as a key press would, and returns the event.</summary>
+        public static KeyEventArgs Key(Control c, Keys key)
+        {
+            var e = new KeyEventArgs(key);
+            typeof(Control).GetMethod("OnKeyDown", Any).Invoke(c, new object[] { e });
+            return e;
         }
 
         public static string Unit(string query)

@@ -22,13 +22,16 @@ namespace UnversalVectorSource.Tests
         }
 
         [Fact]
-        public void LockAndUnLockFollowTheUnitsEcho()
+        public void LockUnLockAndLoadsReportWhatTheUnitDid()
         {
             var uvs = new Uvs8();
             Assert.False(uvs.Lock());           // no unit opened: the send fails
+            Assert.False(uvs.LoadIQ(new double[256], 20000000));
             Assert.True(uvs.Open(0));
             Assert.True(uvs.Lock());
             Assert.True(uvs.UnLock());
+            Assert.True(uvs.LoadIQ(new double[256], 20000000));
+            Assert.False(uvs.LoadWaveform(Ui.Temp("missing.wfm")));
             uvs.Close();
         }
 

@@ -16,11 +16,11 @@ namespace Unversal_Vector_Source.Controls
             set;
         }
         /// <summary>
-        /// disp_name is not stored; name keeps its initial value, so ToString returns an empty
-        /// string.
+        /// disp_name is kept as the name that ToString returns.
         /// </summary>
         public StringX(string disp_name)
         {
+            this.name = disp_name;
             this.String = string.Empty;
         }
         public StringX() : this("StringX") { }
@@ -58,7 +58,7 @@ namespace Unversal_Vector_Source.Controls
     {
         public override bool CanConvertTo(ITypeDescriptorContext context, System.Type destinationType)
         {
-            if (destinationType == typeof(wsPropertyClass))
+            if (destinationType == typeof(StringX))
                 return true;
             return base.CanConvertTo(context, destinationType);
         }

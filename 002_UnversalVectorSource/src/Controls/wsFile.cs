@@ -25,17 +25,17 @@ namespace Unversal_Vector_Source.Controls
         /// <returns></returns>
         public static bool WriteBXF(string filename, UInt16[] data)
         {
-            // The stream is not closed if a write throws, so a failed write can leave the file
-            // locked until finalization.
+            // The writer closes the stream even when a write throws.
             try
             {
-                BinaryWriter bw = new BinaryWriter(File.Open(filename, FileMode.Create), new System.Text.UTF8Encoding());
-                for (int i = 0; i < data.Length; i++)
+                using (BinaryWriter bw = new BinaryWriter(File.Open(filename, FileMode.Create), new System.Text.UTF8Encoding()))
                 {
-                    // Each value is written as 2 bytes, little-endian, with no header or count.
-                    bw.Write(data[i]);
+                    for (int i = 0; i < data.Length; i++)
+                    {
+                        // Each value is written as 2 bytes, little-endian, with no header or count.
+                        bw.Write(data[i]);
+                    }
                 }
-                bw.Close();
                 return true;
             }
             catch
@@ -53,10 +53,11 @@ namespace Unversal_Vector_Source.Controls
         {
             try
             {
-                BinaryWriter bw = new BinaryWriter(File.Open(filename, FileMode.Create), new System.Text.UTF8Encoding());
-                // Writes only the raw bytes, with no length prefix.
-                bw.Write(buffer);
-                bw.Close();
+                using (BinaryWriter bw = new BinaryWriter(File.Open(filename, FileMode.Create), new System.Text.UTF8Encoding()))
+                {
+                    // Writes only the raw bytes, with no length prefix.
+                    bw.Write(buffer);
+                }
                 return true;
             }
             catch
@@ -334,18 +335,18 @@ namespace Unversal_Vector_Source.Controls
         {
             try
             {
-                StreamWriter sw = new StreamWriter(filename);
-                String line = string.Empty;
-                for (int i = 0; i < _data.Length; i++)
+                using (StreamWriter sw = new StreamWriter(filename))
                 {
-                    // WriteLine already adds a newline, so the added "\n" leaves a blank-looking
-                    // line after every value. ReadTXT skips these lines when reading back.
-                    line = (_data[i].ToString() + "\n");
-                    sw.WriteLine(line);
+                    String line = string.Empty;
+                    for (int i = 0; i < _data.Length; i++)
+                    {
+                        // WriteLine already adds a newline, so the added "\n" leaves a blank-looking
+                        // line after every value. ReadTXT skips these lines when reading back.
+                        line = (_data[i].ToString() + "\n");
+                        sw.WriteLine(line);
+                    }
+                    sw.Flush();
                 }
-                sw.Flush();
-                sw.Close();
-                sw.Dispose();
 
                 return true;
             }

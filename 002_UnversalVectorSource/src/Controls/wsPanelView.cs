@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Unversal_Vector_Source.Forms;
 using System.IO;
@@ -196,10 +197,12 @@ namespace Unversal_Vector_Source.Controls
             this.sf.Filter = "Bitmap File (*.bmp)|*.bmp|JPEG File (*.jpg)|*.jpg";
             if (this.sf.ShowDialog() == DialogResult.OK)
             {
-                // Bitmap.Save with only a file name writes PNG regardless of the .bmp or .jpg
-                // extension chosen. The Image getter creates a new bitmap and Graphics on each
-                // call; the caller owns the returned image.
-                this.Image.Save(this.sf.FileName);
+                // The image is written in the file type chosen in the dialog. The Image getter
+                // creates a new bitmap on each call; it is disposed once saved.
+                using (Image image = this.Image)
+                {
+                    image.Save(this.sf.FileName, this.sf.FilterIndex == 2 ? ImageFormat.Jpeg : ImageFormat.Bmp);
+                }
             }
         }
 
@@ -217,6 +220,7 @@ namespace Unversal_Vector_Source.Controls
                 g.InterpolationMode = InterpolationMode.High;
                 g.CompositingQuality = CompositingQuality.HighQuality;
                 this.OnDraw(g);
+                g.Dispose();
                 return bp;
             }
         }
@@ -259,10 +263,9 @@ namespace Unversal_Vector_Source.Controls
                 }
                 for (int i = 0; i < DataSource.Count; i++)
                 {
-                    // Multiplies the signed ARGB integer of TraceColor by (i+1)/Count to vary
-                    // colour per trace. With Count 2, trace 0 gets half the value; the outer
-                    // FromArgb then replaces the alpha with Alpha.
-                    this.path = this.plot.AddTrace(g, DataSource[i], Color.FromArgb(PlotProperty.Alpha, Color.FromArgb(PlotProperty.TraceColor.ToArgb() * (i + 1) / DataSource.Count)), i.ToString(), PlotProperty, this.NOP);
+                    // Scales each channel of TraceColor by (i+1)/Count to vary colour per trace.
+                    // With Count 2, trace 0 gets half the brightness; the alpha is Alpha.
+                    this.path = this.plot.AddTrace(g, DataSource[i], Color.FromArgb(PlotProperty.Alpha, PlotProperty.TraceColor.R * (i + 1) / DataSource.Count, PlotProperty.TraceColor.G * (i + 1) / DataSource.Count, PlotProperty.TraceColor.B * (i + 1) / DataSource.Count), i.ToString(), PlotProperty, this.NOP);
                 }
             }
             else
@@ -293,7 +296,7 @@ namespace Unversal_Vector_Source.Controls
                 }
                 for (int i = 0; i < DataSource.Count; i++)
                 {
-                    this.path = this.plot.AddTrace(g, DataSource[i], Color.FromArgb(PlotProperty.Alpha, Color.FromArgb(PlotProperty.TraceColor.ToArgb() * (i + 1) / DataSource.Count)), i.ToString(), PlotProperty, this.NOP);
+                    this.path = this.plot.AddTrace(g, DataSource[i], Color.FromArgb(PlotProperty.Alpha, PlotProperty.TraceColor.R * (i + 1) / DataSource.Count, PlotProperty.TraceColor.G * (i + 1) / DataSource.Count, PlotProperty.TraceColor.B * (i + 1) / DataSource.Count), i.ToString(), PlotProperty, this.NOP);
                 }
             }
         }
@@ -302,11 +305,12 @@ namespace Unversal_Vector_Source.Controls
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            // A new buffer is allocated on each paint and not disposed.
+            // A new buffer is allocated on each paint and disposed once rendered.
             bgc = BufferedGraphicsManager.Current;
             bg = bgc.Allocate(e.Graphics, new Rectangle(0, 0, this.ClientSize.Width, this.ClientSize.Height));
             this.OnDraw(bg.Graphics);
             bg.Render(e.Graphics);
+            bg.Dispose();
         }
     }
 }

@@ -76,6 +76,7 @@ namespace Unversal_Vector_Source.Controls
                 y = this.Pymin + i * this.dy;
                 g.DrawLine(p, new PointF(this.Pxmin, y), new PointF(this.Pxmax, y));
             }
+            p.Dispose();
         }
         private void UpdateText(Graphics g, wsPlotProperty property)
         {
@@ -149,7 +150,10 @@ namespace Unversal_Vector_Source.Controls
             SizeF size = g.MeasureString(name, property.Font);
             // The name is drawn in the right margin at the height of the trace's last point. The
             // path must therefore hold at least one point.
-            g.DrawString(name, property.Font, new SolidBrush(color), new PointF(Pxmax + 1, path[path.Length - 1].Y - size.Height / 2.0f));
+            using (SolidBrush brush = new SolidBrush(color))
+            {
+                g.DrawString(name, property.Font, brush, new PointF(Pxmax + 1, path[path.Length - 1].Y - size.Height / 2.0f));
+            }
             return path;
         }
         public PointF[] AddTrace(Graphics g, double[] data, Color color, wsPlotProperty property)
@@ -183,7 +187,10 @@ namespace Unversal_Vector_Source.Controls
                     }
                 }
             }
-            g.DrawLines(new Pen(color, 1), path);
+            using (Pen pen = new Pen(color, 1))
+            {
+                g.DrawLines(pen, path);
+            }
             return path;
         }
         public PointF[] AddTrace(Graphics g, double[] data, Color color, wsPlotProperty property, int istart, int istop)
@@ -212,7 +219,10 @@ namespace Unversal_Vector_Source.Controls
                     }
                 }
             }
-            g.DrawLines(new Pen(color, 1), path);
+            using (Pen pen = new Pen(color, 1))
+            {
+                g.DrawLines(pen, path);
+            }
             return path;
         }
         public PointF[] AddTrace(Graphics g, double[] data, Color color, string name, wsPlotProperty property, int nop)
@@ -239,9 +249,15 @@ namespace Unversal_Vector_Source.Controls
                     }
                 }
             }
-            g.DrawLines(new Pen(color, 1), path);
+            using (Pen pen = new Pen(color, 1))
+            {
+                g.DrawLines(pen, path);
+            }
             SizeF size = g.MeasureString(name, property.Font);
-            g.DrawString(name, property.Font, new SolidBrush(color), new PointF(Pxmax + 1, path[nop - 1].Y - size.Height / 2.0f));
+            using (SolidBrush brush = new SolidBrush(color))
+            {
+                g.DrawString(name, property.Font, brush, new PointF(Pxmax + 1, path[nop - 1].Y - size.Height / 2.0f));
+            }
             return path;
         }
         public PointF[] AddTrace(Graphics g, Collection<double> data, Color color, wsPlotProperty property)
@@ -265,7 +281,10 @@ namespace Unversal_Vector_Source.Controls
                     }
                 }
             }
-            g.DrawLines(new Pen(color, 1), path);
+            using (Pen pen = new Pen(color, 1))
+            {
+                g.DrawLines(pen, path);
+            }
             return path;
         }
         public PointF[] AddTrace(Graphics g, Collection<double> data, Color color, wsPlotProperty property, int istart, int istop)
@@ -289,7 +308,10 @@ namespace Unversal_Vector_Source.Controls
                     }
                 }
             }
-            g.DrawLines(new Pen(color, 1), path);
+            using (Pen pen = new Pen(color, 1))
+            {
+                g.DrawLines(pen, path);
+            }
             return path;
         }
         public PointF[] AddTrace(Graphics g, double[] Fi, double[] data, Color color, wsPlotProperty property)
@@ -317,7 +339,10 @@ namespace Unversal_Vector_Source.Controls
                     }
                 }
             }
-            g.DrawLines(new Pen(color, 1), path);
+            using (Pen pen = new Pen(color, 1))
+            {
+                g.DrawLines(pen, path);
+            }
             return path;
         }
 
@@ -328,7 +353,10 @@ namespace Unversal_Vector_Source.Controls
         {
             SizeF size = g.MeasureString(marker.Value, property.Font);
             // Text is centred above the marker point and raised by a third of a grid division.
-            g.DrawString(marker.Value, property.Font, new SolidBrush(marker.Color), new PointF(marker.PointF.X - size.Width / 2, marker.PointF.Y - dy / 3 - size.Height));
+            using (SolidBrush brush = new SolidBrush(marker.Color))
+            {
+                g.DrawString(marker.Value, property.Font, brush, new PointF(marker.PointF.X - size.Width / 2, marker.PointF.Y - dy / 3 - size.Height));
+            }
         }
         public void AddMarker(Graphics g, PointF[] path, double[] trace, int[] indexes, wsPlotProperty property)
         {
@@ -336,6 +364,8 @@ namespace Unversal_Vector_Source.Controls
             // tall as it is wide. S is also used as the font size.
             int S = property.MarkerSize + property.MarkerSize;
             Font font = new Font(property.MarkerFont.FontFamily, S, FontStyle.Bold);
+            SolidBrush brush = new SolidBrush(property.MarkerColor);
+            Pen pen = new Pen(property.MarkerColor, property.MarkerLineWidth);
             // The sample string is measured only to get a line height for placing the first
             // readout line.
             SizeF size = g.MeasureString("1MHz dBm", font);
@@ -362,32 +392,38 @@ namespace Unversal_Vector_Source.Controls
                     pointpath.CloseFigure();
                     if (property.MarkerFill)
                     {
-                        g.FillPath(new SolidBrush(property.MarkerColor), pointpath);
+                        g.FillPath(brush, pointpath);
                     }
                     else
                     {
-                        g.DrawPath(new Pen(property.MarkerColor, property.MarkerLineWidth), pointpath);
+                        g.DrawPath(pen, pointpath);
                     };
+                    pointpath.Dispose();
                     //===============================
                     f = (i + 1).ToString();
                     size = g.MeasureString(f, font);
                     // The number label is placed using posx rather than path X. The two agree only
                     // when the path was built from the current posx.
-                    g.DrawString(f, font, new SolidBrush(property.MarkerColor), new PointF(posx[indexes[i]] + property.MarkerSize, path[indexes[i]].Y - size.Height));
+                    g.DrawString(f, font, brush, new PointF(posx[indexes[i]] + property.MarkerSize, path[indexes[i]].Y - size.Height));
                     // The X readout is derived from xMin, xMax, the length of posx and the index.
                     // The Y readout is the trace value using MarkerDecimals decimal places.
                     f = "[Mkr" + f + "]  " + wsArray.GetValue(property.xMin, property.xMax, posx.Length, indexes[i]).ToString() + " " + property.MarkerUnitX + ":  " + trace[indexes[i]].ToString(format) + " " + property.MarkerUnitY;
                     size = g.MeasureString(f, font);
                     // Readout text is right-aligned to the right edge of the plot.
-                    g.DrawString(f, font, new SolidBrush(property.MarkerColor), Pxmax - size.Width, Py);
+                    g.DrawString(f, font, brush, Pxmax - size.Width, Py);
                     Py += size.Height + center;
                 }
             }
+            font.Dispose();
+            brush.Dispose();
+            pen.Dispose();
         }
         public void AddMarker(Graphics g, PointF[] path, Collection<double> trace, int[] indexes, wsPlotProperty property)
         {
             int S = property.MarkerSize + property.MarkerSize;
             Font font = new Font(property.MarkerFont.FontFamily, S, FontStyle.Bold);
+            SolidBrush brush = new SolidBrush(property.MarkerColor);
+            Pen pen = new Pen(property.MarkerColor, property.MarkerLineWidth);
             SizeF size = g.MeasureString("1MHz dBm", font);
             //------------------------
             Point[] p;
@@ -408,24 +444,28 @@ namespace Unversal_Vector_Source.Controls
                     pointpath.CloseFigure();
                     if (property.MarkerFill)
                     {
-                        g.FillPath(new SolidBrush(property.MarkerColor), pointpath);
+                        g.FillPath(brush, pointpath);
                     }
                     else
                     {
-                        g.DrawPath(new Pen(property.MarkerColor, property.MarkerLineWidth), pointpath);
+                        g.DrawPath(pen, pointpath);
                     };
+                    pointpath.Dispose();
                     //===============================
                     f = (i + 1).ToString();
                     size = g.MeasureString(f, font);
                     // The number label is placed using posx rather than path X. The two agree only
                     // when the path was built from the current posx.
-                    g.DrawString(f, font, new SolidBrush(property.MarkerColor), new PointF(posx[indexes[i]] + property.MarkerSize, path[indexes[i]].Y - size.Height));
+                    g.DrawString(f, font, brush, new PointF(posx[indexes[i]] + property.MarkerSize, path[indexes[i]].Y - size.Height));
                     f = "[Mkr" + f + "]  " + wsArray.GetValue(property.xMin, property.xMax, posx.Length, indexes[i]).ToString() + " " + property.MarkerUnitX + ":  " + trace[indexes[i]].ToString(format) + " " + property.MarkerUnitY;
                     size = g.MeasureString(f, font);
-                    g.DrawString(f, font, new SolidBrush(property.MarkerColor), Pxmax - size.Width, Py);
+                    g.DrawString(f, font, brush, Pxmax - size.Width, Py);
                     Py += size.Height + center;
                 }
             }
+            font.Dispose();
+            brush.Dispose();
+            pen.Dispose();
         }
         public void AddMarker(Graphics g, PointF[] path, int index, string mkrtext, wsPlotProperty property)
         {
@@ -434,42 +474,56 @@ namespace Unversal_Vector_Source.Controls
             int S = property.MarkerSize + property.MarkerSize;
             Point[] p = new Point[] { new Point((int)path[index].X - property.MarkerSize, (int)path[index].Y), new Point((int)path[index].X, (int)path[index].Y - S), new Point((int)path[index].X + property.MarkerSize, (int)path[index].Y), new Point((int)path[index].X, (int)path[index].Y + S) };
             GraphicsPath pointpath = new GraphicsPath();
+            SolidBrush brush = new SolidBrush(property.MarkerColor);
             pointpath.AddLines(p);
             pointpath.CloseFigure();
             if (property.MarkerFill)
             {
-                g.FillPath(new SolidBrush(property.MarkerColor), pointpath);
+                g.FillPath(brush, pointpath);
             }
             else
             {
-                g.DrawPath(new Pen(property.MarkerColor), pointpath);
+                using (Pen pen = new Pen(property.MarkerColor))
+                {
+                    g.DrawPath(pen, pointpath);
+                }
             };
+            pointpath.Dispose();
             //---------------------------------
             Font font = new Font(property.MarkerFont.FontFamily, S);
             // The index string is measured only to get the text height. The text drawn is mkrtext.
             SizeF size = g.MeasureString(index.ToString(), font);
             // posx must cover the index too.
-            g.DrawString(mkrtext, font, new SolidBrush(property.MarkerColor), new PointF(posx[index] + property.MarkerSize, path[index].Y - size.Height));
+            g.DrawString(mkrtext, font, brush, new PointF(posx[index] + property.MarkerSize, path[index].Y - size.Height));
+            font.Dispose();
+            brush.Dispose();
         }
         public void AddMarker(Graphics g, PointF pos, string text, wsPlotProperty property)
         {
             int S = property.MarkerSize + property.MarkerSize;
             Point[] p = new Point[] { new Point((int)pos.X - property.MarkerSize, (int)pos.Y), new Point((int)pos.X, (int)pos.Y - S), new Point((int)pos.X + property.MarkerSize, (int)pos.Y), new Point((int)pos.X, (int)pos.Y + S) };
             GraphicsPath pointpath = new GraphicsPath();
+            SolidBrush brush = new SolidBrush(property.MarkerColor);
             pointpath.AddLines(p);
             pointpath.CloseFigure();
             if (property.MarkerFill)
             {
-                g.FillPath(new SolidBrush(property.MarkerColor), pointpath);
+                g.FillPath(brush, pointpath);
             }
             else
             {
-                g.DrawPath(new Pen(property.MarkerColor), pointpath);
+                using (Pen pen = new Pen(property.MarkerColor))
+                {
+                    g.DrawPath(pen, pointpath);
+                }
             };
+            pointpath.Dispose();
             //---------------------------------
             Font font = new Font(property.MarkerFont.FontFamily, S);
             SizeF size = g.MeasureString(text, font);
-            g.DrawString(text, font, new SolidBrush(property.MarkerColor), new PointF(pos.X + property.MarkerSize, pos.Y - size.Height));
+            g.DrawString(text, font, brush, new PointF(pos.X + property.MarkerSize, pos.Y - size.Height));
+            font.Dispose();
+            brush.Dispose();
         }
 
         public void AddMarker(Graphics g, PointF pos, string text, Font font)
@@ -481,19 +535,25 @@ namespace Unversal_Vector_Source.Controls
             bool IsFill = false;
             Point[] p = new Point[] { new Point((int)pos.X -S, (int)pos.Y), new Point((int)pos.X, (int)pos.Y - W), new Point((int)pos.X + S, (int)pos.Y), new Point((int)pos.X, (int)pos.Y + W) };
             GraphicsPath pointpath = new GraphicsPath();
+            SolidBrush brush = new SolidBrush(C);
             pointpath.AddLines(p);
             pointpath.CloseFigure();
             if (IsFill)
             {
-                g.FillPath(new SolidBrush(C), pointpath);
+                g.FillPath(brush, pointpath);
             }
             else
             {
-                g.DrawPath(new Pen(C), pointpath);
+                using (Pen pen = new Pen(C))
+                {
+                    g.DrawPath(pen, pointpath);
+                }
             };
+            pointpath.Dispose();
             //---------------------------------
             SizeF size = g.MeasureString(text, font);
-            g.DrawString(text, font, new SolidBrush(C), new PointF(pos.X + S, pos.Y - size.Height));
+            g.DrawString(text, font, brush, new PointF(pos.X + S, pos.Y - size.Height));
+            brush.Dispose();
         }
 
         //--------------------------------------------------------------------

@@ -467,12 +467,11 @@ namespace Unversal_Vector_Source.Controls
     public class wsPlotPropertyTypeConverter : ExpandableObjectConverter
     {
         /// <summary>
-        /// Reports it can convert to wsPlotProperty, while ConvertTo only handles StringX, so a
-        /// request for that target falls through to the base converter.
+        /// Reports it can convert to StringX, the target that ConvertTo handles.
         /// </summary>
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
         {
-            if (destinationType == typeof(wsPlotProperty))
+            if (destinationType == typeof(StringX))
                 return true;
             return base.CanConvertTo(context, destinationType);
         }

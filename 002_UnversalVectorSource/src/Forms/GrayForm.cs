@@ -124,6 +124,7 @@ namespace Unversal_Vector_Source.Forms
             // inside the edge.
             Pen pen = new Pen(Color.FromArgb(32, 32, 32), 8.0f);
             e.Graphics.DrawRectangle(pen, rect);
+            pen.Dispose();
             if (this.Logo != null)
             {
                 // The logo is drawn at 10,8 scaled to 22x22, and the title starts at x=36 just to
@@ -131,7 +132,10 @@ namespace Unversal_Vector_Source.Forms
                 e.Graphics.DrawImage(this.Logo, 10, 8, 22, 22);
             }
             // Text is drawn by hand, so the form's Text property becomes the visible title.
-            e.Graphics.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor), 36, 8);
+            using (SolidBrush brush = new SolidBrush(this.ForeColor))
+            {
+                e.Graphics.DrawString(this.Text, this.Font, brush, 36, 8);
+            }
         }
     }
     /// <summary>
@@ -192,7 +196,11 @@ namespace Unversal_Vector_Source.Forms
             System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
             Rectangle rect = this.ClientRectangle;
             path.AddEllipse(rect);
+            // The region replaced here and the path it was built from are released.
+            Region old = this.Region;
             this.Region = new Region(path);
+            old?.Dispose();
+            path.Dispose();
 
             if (ShowOuter == true)
             {
@@ -209,6 +217,7 @@ namespace Unversal_Vector_Source.Forms
             // their ends.
             g.DrawLine(pen, 0, 0, this.Width, this.Height);
             g.DrawLine(pen, this.Width, 0, 0, this.Height);
+            pen.Dispose();
             // A 2 px ellipse in the back colour smooths the clipped edge of the circle.
             pen = new Pen(this.BackColor, 2.0f);
             g.DrawEllipse(pen, rect);
@@ -227,6 +236,7 @@ namespace Unversal_Vector_Source.Forms
             
             OnDraw(bg.Graphics);
             bg.Render(e.Graphics);
+            bg.Dispose();
         }
     }
 }

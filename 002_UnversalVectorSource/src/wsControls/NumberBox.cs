@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Unversal_Vector_Source.wsControls
@@ -109,7 +110,9 @@ namespace Unversal_Vector_Source.wsControls
                     }
                 case Keys.Left:
                     {
-                        // Keeps the caret from reaching position 0.
+                        // Keeps the caret from reaching position 0. The key is handled here, so the
+                        // text box does not move the caret a second time.
+                        e.Handled = true;
                         if (SelectionStart > 1)
                             SelectionStart--;
                         else SelectionStart = 1;
@@ -117,6 +120,7 @@ namespace Unversal_Vector_Source.wsControls
                     }
                 case Keys.Right:
                     {
+                        e.Handled = true;
                         if (SelectionStart < (Text.Length - 1))
                             SelectionStart++;
                         break;
@@ -197,12 +201,15 @@ namespace Unversal_Vector_Source.wsControls
                 i++;
             }
 
-            // Only leading and trailing commas are trimmed; inner commas are left to
-            // Convert.ToDecimal to accept as group separators under the current culture.
+            // Only leading and trailing commas are trimmed; inner commas are accepted as the
+            // group separators that UpdateText writes, whatever the current culture.
             string T = Text.Trim(',');
 
-            // Throws on text that does not parse, which ValidateText turns into false.
-            number = Convert.ToDecimal(T);
+            // Text that does not parse keeps the last number, which UpdateText then shows again.
+            if (decimal.TryParse(T, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal parsed))
+            {
+                number = parsed;
+            }
 
             return RemovedDigits;
         }
@@ -225,7 +232,9 @@ namespace Unversal_Vector_Source.wsControls
                 number = NumberMax;
             }
 
-            string final = number.ToString("F" + DecimalPlaces);
+            // Written with a point for decimals, so the commas below never mix with a comma decimal
+            // mark.
+            string final = number.ToString("F" + DecimalPlaces, CultureInfo.InvariantCulture);
 
             // Without decimals the integer part is the whole string; with them it stops before the
             // separator and its digits.

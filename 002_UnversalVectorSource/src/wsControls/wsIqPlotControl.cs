@@ -56,20 +56,20 @@ namespace Unversal_Vector_Source.wsControls
         }
         public void UpdatePlot()
         {
-            // Mismatched lengths or a null array clear the plot instead of drawing.
-            if (dataSourceX != null && dataSourceY != null && dataSourceX.Length == dataSourceY.Length)
+            // Mismatched lengths, empty or null arrays clear the plot instead of drawing.
+            if (dataSourceX != null && dataSourceY != null && dataSourceX.Length == dataSourceY.Length && dataSourceX.Length > 0)
             {
                 int PlotDataCount = dataSourceX.Length;
                 rectangles = new RectangleF[PlotDataCount];
                 PointF plotpoint = new PointF(Width / 2, Height / 2);
-                // Max and Min throw on an empty array, so two equal-length empty arrays fail here.
                 double absMaxPlotX = dataSourceX.Max();
                 double absMinPlotX = Math.Abs(dataSourceX.Min());
 
                 // The largest absolute value sets the extent; for X in [-0.5, 0.9] this is 0.9.
                 absMaxPlotX = absMaxPlotX > absMinPlotX ? absMaxPlotX : absMinPlotX;
 
-                // An all-zero axis gives a zero divisor and an infinite scale.
+                // An all-zero axis gives a zero divisor and an infinite scale; the other axis then
+                // sets the common scale below.
                 double xscale = xScale / absMaxPlotX;
 
                 double absMaxPlotY = dataSourceY.Max();
@@ -81,6 +81,8 @@ namespace Unversal_Vector_Source.wsControls
 
                 // One common scale keeps aspect: 190/1 and 140/1 give 140 for both axes.
                 double finalscale = xscale < yscale ? xscale : yscale;
+                // When both axes are all zero, every point sits at the centre.
+                if (double.IsInfinity(finalscale)) finalscale = 0;
                 SizeF pointsize = new SizeF(PointSize, PointSize);
                 float x = 0;
                 float y = 0;
@@ -109,7 +111,10 @@ namespace Unversal_Vector_Source.wsControls
             if (rectangles == null)
                 return;
 
-            g.FillRectangles(new SolidBrush(ForeColor), rectangles);
+            using (SolidBrush brush = new SolidBrush(ForeColor))
+            {
+                g.FillRectangles(brush, rectangles);
+            }
         }
 
         /// <summary>
@@ -122,6 +127,7 @@ namespace Unversal_Vector_Source.wsControls
             bg = bgc.Allocate(e.Graphics, new Rectangle(0, 0, ClientSize.Width, ClientSize.Height));
             OnDraw(bg.Graphics);
             bg.Render(e.Graphics);
+            bg.Dispose();
         }
     }
 }

@@ -66,14 +66,20 @@ namespace Unversal_Vector_Source.wsControls
 
             if (ShowOuter)
             {
-                g.FillPie(new SolidBrush(this.ForeColor), rect, 0, 360);
-                // Filled state draws the text in the back color so it reads against the fill.
-                g.DrawString(Lab, this.Font, new SolidBrush(this.BackColor), p);
+                using (SolidBrush fore = new SolidBrush(this.ForeColor), back = new SolidBrush(this.BackColor))
+                {
+                    g.FillPie(fore, rect, 0, 360);
+                    // Filled state draws the text in the back color so it reads against the fill.
+                    g.DrawString(Lab, this.Font, back, p);
+                }
             }
             else
             {
                 Pen p1 = new Pen(this.ForeColor, 1);
-                g.DrawString(Lab, this.Font, new SolidBrush(this.ForeColor), p);
+                using (SolidBrush fore = new SolidBrush(this.ForeColor))
+                {
+                    g.DrawString(Lab, this.Font, fore, p);
+                }
                 g.DrawEllipse(p1, rect);
                 p1.Dispose();
             }
@@ -88,6 +94,7 @@ namespace Unversal_Vector_Source.wsControls
             bg = bgc.Allocate(e.Graphics, new Rectangle(0, 0, ClientSize.Width, ClientSize.Height));
             OnDraw(bg.Graphics);
             bg.Render(e.Graphics);
+            bg.Dispose();
         }
     }
 }
