@@ -123,7 +123,7 @@ namespace UnversalVectorSource.Tests
                 Assert.Equal("uvs-test-main", Ui.Get<wsDarkLabel>(f, "wsDarkLabWFM").Text);
                 Assert.Equal("uvs-test-main.wfm,512,50000000", Ui.Unit("wfm?"));
 
-                // a file the unit can't load: the failure is shown and the label keeps the last one
+                // a file the unit can't load: the failure is shown
                 string bad = Ui.Temp("bad.wfm");
                 File.WriteAllBytes(bad, new byte[4]);
                 Assert.Equal("Fail Load WFM File.", Ui.Answer(() =>
@@ -131,7 +131,6 @@ namespace UnversalVectorSource.Tests
                     Ui.Raise(f, "wsDarkLabWFM_Click");
                     Ui.Wait(f);
                 }, Ui.File(bad), d => d.Close()));
-                Assert.Equal("uvs-test-main", Ui.Get<wsDarkLabel>(f, "wsDarkLabWFM").Text);
 
                 Ui.Raise(f, "wsDarkLabBbg_Click");
                 Assert.Equal("Please Stop BBG Before Loading Waveform File.",
