@@ -15,45 +15,45 @@ public partial class FormAdvance : Forms.GrayForm
     {
         MWArray[] outputs = new MWArray[4];
         MWArray[] inputs = new MWArray[7];
-        // A null rate string is passed to the generator as a null input rather than wrapped in an
+        // A null model name is passed to the generator as a null input rather than wrapped in an
         // MWCharArray.
-        if ((MWCharArray)nrTmRc == (MWCharArray)null)
+        if (nrTmRc == null)
         {
             inputs[0] = null;
         }
         else
         {
-            inputs[0] = (MWArray)(MWCharArray)nrTmRc;
+            inputs[0] = (MWCharArray)nrTmRc;
         }
-        inputs[1] = (MWArray)(MWNumericArray)nrTmBandwidth;
-        inputs[2] = (MWArray)(MWNumericArray)nrTmScs;
+        inputs[1] = nrTmBandwidth;
+        inputs[2] = nrTmScs;
         // The fourth generator input is the number of subframes from the SubFrames box.
-        inputs[3] = (MWArray)nrTmSubframes;
-        inputs[4] = (MWArray)(MWNumericArray)nrTmTdd;
+        inputs[3] = nrTmSubframes;
+        inputs[4] = nrTmTdd;
         // Searches for the largest integer multiple nrTmInx for which nrTmBandwidth * 1.2288 *
         // nrTmInx stays at or below 40. The loop stops one step past that, so the decrement steps
         // back. Example: bandwidth 10 gives 12.288, 24.576 and 36.864, then 49.152 ends the loop
         // at 4, and the result is 3. When even one multiple is over 40, the value stays at 1.
-        double num = nrTmBandwidth * 1.2288;
+        double rate = nrTmBandwidth * 1.2288;
         nrTmInx = 1.0;
-        while (num <= 40.0)
+        while (rate <= 40.0)
         {
             nrTmInx += 1.0;
-            num = nrTmBandwidth * 1.2288 * nrTmInx;
+            rate = nrTmBandwidth * 1.2288 * nrTmInx;
         }
         if (nrTmInx > 1.0)
         {
             nrTmInx -= 1.0;
         }
-        inputs[5] = (MWArray)(MWNumericArray)nrTmInx;
-        inputs[6] = (MWArray)(MWNumericArray)nrTmFir;
+        inputs[5] = nrTmInx;
+        inputs[6] = nrTmFir;
         new NR.TM().NR_TM(4, ref outputs, inputs);
         MWNumericArray waveformArray = outputs[0] as MWNumericArray;
         // The real and imaginary parts come back as two-dimensional arrays. BlockCopy flattens
         // each one in memory order into a one-dimensional array. The byte count is the element
         // count times 8, because each element is a double.
-        double[,] iArray = (double[,])(Array)waveformArray.ToArray(MWArrayComponent.Real);
-        double[,] qArray = (double[,])(Array)waveformArray.ToArray(MWArrayComponent.Imaginary);
+        double[,] iArray = (double[,])waveformArray.ToArray(MWArrayComponent.Real);
+        double[,] qArray = (double[,])waveformArray.ToArray(MWArrayComponent.Imaginary);
         double[] iSamples = new double[iArray.Length];
         Buffer.BlockCopy(iArray, 0, iSamples, 0, iArray.Length * 8);
         double[] qSamples = new double[qArray.Length];
@@ -75,7 +75,7 @@ public partial class FormAdvance : Forms.GrayForm
         // Sets the displayed sample rate, which also sets the span of the spectrum axis.
         MWNumericArray sampleRateArray = outputs[1] as MWNumericArray;
         nrTmSamplerate = (double)sampleRateArray;
-        double[,] evmArray = (double[,])((MWArray)(outputs[2] as MWNumericArray)).ToArray();
+        double[,] evmArray = (double[,])outputs[2].ToArray();
         // Copies 32 bytes, which is four doubles, into nrTmEvm. PlotSpectrum13 reads them in this
         // order: PDSCH average, PDSCH peak, PDCCH average, PDCCH peak. nrTmEvm must already hold
         // at least four elements.
@@ -119,14 +119,14 @@ public partial class FormAdvance : Forms.GrayForm
         wsPolt5GTmSpectrum13.NOP = FFT_I13.Length;
         // The x axis runs from minus half to plus half of the sample rate, in MHz. Example: 30.72
         // MHz gives a range of -15.36 to 15.36.
-        wsPolt5GTmSpectrum13.PlotProperty.xMin = (0.0 - nrTmSamplerate) / 2000000.0;
+        wsPolt5GTmSpectrum13.PlotProperty.xMin = -nrTmSamplerate / 2000000.0;
         wsPolt5GTmSpectrum13.PlotProperty.xMax = nrTmSamplerate / 2000000.0;
         wsPolt5GTmSpectrum13.PlotProperty.xLabel = "MHz";
         wsPolt5GTmSpectrum13.PlotProperty.Xdiv = 10;
         wsPolt5GTmSpectrum13.dataSourceA = FFT_I13;
         wsPolt5GTmSpectrum13.dataSourceB = FFT_Q13;
-        double num = Math.Ceiling(FFT_I13.Max() / 10.0);
-        wsPolt5GTmSpectrum13.PlotProperty.Refer = num * 10.0;
+        double referSteps = Math.Ceiling(FFT_I13.Max() / 10.0);
+        wsPolt5GTmSpectrum13.PlotProperty.Refer = referSteps * 10.0;
         wsPolt5GTmSpectrum13.PlotProperty.Scale = 10.0;
         wsPolt5GTmSpectrum13.WholeTrace = false;
         wsPolt5GTmSpectrum13.plot.Format = "F2";
@@ -154,15 +154,15 @@ public partial class FormAdvance : Forms.GrayForm
     {
         if (combo5GTmScs13.SelectedIndex < 0)
         {
-            MessageBox.Show("No SCS Selected.", "5G NR TM", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("No SCS Selected.", "5G NR TM", MessageBoxButtons.OK, MessageBoxIcon.Stop);
         }
         else if (combo5GTmBandwidth13.SelectedIndex < 0)
         {
-            MessageBox.Show("No BW Selected.", "5G NR TM", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("No BW Selected.", "5G NR TM", MessageBoxButtons.OK, MessageBoxIcon.Stop);
         }
         else if (backgroundWorker1.IsBusy)
         {
-            MessageBox.Show("Thread Busy.", "Thread", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("Thread Busy.", "Thread", MessageBoxButtons.OK, MessageBoxIcon.Stop);
         }
         else
         {
@@ -300,15 +300,11 @@ public partial class FormAdvance : Forms.GrayForm
         backgroundWorker1.ReportProgress(75);
         int offset = span2 / 2;
         int count = despread.Length / 2 - offset;
-        I2 = (from p in despread.Skip(offset).Take(count)
-              select p).ToArray();
-        Q2 = (from p in despread.Skip(despread.Length / 2 + offset).Take(count)
-              select p).ToArray();
+        I2 = despread.Skip(offset).Take(count).ToArray();
+        Q2 = despread.Skip(despread.Length / 2 + offset).Take(count).ToArray();
         backgroundWorker1.ReportProgress(90);
-        FFT_I2 = FFT20dB((from p in Tx2.Take(Tx2.Length / 2)
-                          select p).ToArray());
-        FFT_Q2 = FFT20dB((from p in Tx2.Skip(Tx2.Length / 2).Take(Tx2.Length / 2)
-                          select p).ToArray());
+        FFT_I2 = FFT20dB(Tx2.Take(Tx2.Length / 2).ToArray());
+        FFT_Q2 = FFT20dB(Tx2.Skip(Tx2.Length / 2).Take(Tx2.Length / 2).ToArray());
         if (FFT_I2.Length > DispCountMax)
         {
             int resolution = FFT_I2.Length / DispCountMax;
@@ -326,7 +322,7 @@ public partial class FormAdvance : Forms.GrayForm
     {
         if (backgroundWorker1.IsBusy)
         {
-            MessageBox.Show("Thread Busy.", "Thread", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("Thread Busy.", "Thread", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             return;
         }
         switch (comboChanSource2.Text)
@@ -345,7 +341,7 @@ public partial class FormAdvance : Forms.GrayForm
         }
         if (source2.Length == 0)
         {
-            MessageBox.Show("No Waveform Data is Detected.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("No Waveform Data is Detected.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             return;
         }
         intpolation2 = (int)numChanIntpN2.Value;
@@ -382,16 +378,16 @@ public partial class FormAdvance : Forms.GrayForm
             wsPlotChanSpectrum2.NOP = FFT_I2.Length;
             // The axis uses the rate shown on the page. Changing that rate redraws the axis
             // through the ValueChanged handler.
-            wsPlotChanSpectrum2.PlotProperty.xMin = (double)(0m - numSourceSampleRate2.Value) / 2000000.0;
-            wsPlotChanSpectrum2.PlotProperty.xMax = (double)(decimal)numSourceSampleRate2.Value / 2000000.0;
+            wsPlotChanSpectrum2.PlotProperty.xMin = -(double)numSourceSampleRate2.Value / 2000000.0;
+            wsPlotChanSpectrum2.PlotProperty.xMax = (double)numSourceSampleRate2.Value / 2000000.0;
             wsPlotChanSpectrum2.PlotProperty.xLabel = "MHz";
             wsPlotChanSpectrum2.PlotProperty.Xdiv = 10;
             wsPlotChanSpectrum2.dataSourceA = FFT_I2;
             wsPlotChanSpectrum2.dataSourceB = FFT_Q2;
             // Unlike PlotSpectrum13, this adds one extra 10 dB step of headroom above the rounded
             // peak.
-            double num = Math.Ceiling(FFT_I2.Max() / 10.0) + 1.0;
-            wsPlotChanSpectrum2.PlotProperty.Refer = num * 10.0;
+            double referSteps = Math.Ceiling(FFT_I2.Max() / 10.0) + 1.0;
+            wsPlotChanSpectrum2.PlotProperty.Refer = referSteps * 10.0;
             wsPlotChanSpectrum2.PlotProperty.Scale = 10.0;
             wsPlotChanSpectrum2.WholeTrace = false;
             wsPlotChanSpectrum2.plot.Format = "F2";
@@ -420,7 +416,7 @@ public partial class FormAdvance : Forms.GrayForm
                 labSourceSampleCount2.Visible = false;
                 // Analog modulation has no sample count, so the rate is set to 614.4 MHz, the
                 // upper limit accepted by the save path.
-                numSourceSampleRate2.Value = 614400000m;
+                numSourceSampleRate2.Value = SampleRateMax;
                 break;
             case "Digital Mod":
                 labSourceSampleCount2.Text = txtWaveSampleCount12.Text;
@@ -448,7 +444,7 @@ public partial class FormAdvance : Forms.GrayForm
         // pointing at a file that was never loaded.
         if (backgroundWorker1.IsBusy)
         {
-            MessageBox.Show("Thread Busy.", "Thread", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("Thread Busy.", "Thread", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             return;
         }
         progressChanSource2.Value = 0;
@@ -466,27 +462,27 @@ public partial class FormAdvance : Forms.GrayForm
     {
         if (backgroundWorker1.IsBusy)
         {
-            MessageBox.Show("Thread Busy.", "Thread", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("Thread Busy.", "Thread", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             return;
         }
         if (Tx2.Length < 128)
         {
-            MessageBox.Show("IQ Sample Count Below Limit.", "WFM", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("IQ Sample Count Below Limit.", "WFM", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             return;
         }
         if (Tx2.Length % 256 != 0)
         {
-            MessageBox.Show("IQ Sample Count Has To Be N times 128.", "WFM", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("IQ Sample Count Has To Be N times 128.", "WFM", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             return;
         }
-        if (numSourceSampleRate2.Value < 16000000m)
+        if (numSourceSampleRate2.Value < SampleRateMin)
         {
-            MessageBox.Show("IQ Sample Rate Less Than Minium Value.", "WFM", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("IQ Sample Rate Less Than Minium Value.", "WFM", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             return;
         }
-        if (numSourceSampleRate2.Value > 614400000m)
+        if (numSourceSampleRate2.Value > SampleRateMax)
         {
-            MessageBox.Show("IQ Sample Rate Exceed Uplimit.", "WFM", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("IQ Sample Rate Exceed Uplimit.", "WFM", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             return;
         }
         // The checks above hold the rate between 16 MHz and 614.4 MHz, so the cast to uint cannot
@@ -508,32 +504,30 @@ public partial class FormAdvance : Forms.GrayForm
     {
         if (checkBbg.Checked)
         {
-            MessageBox.Show("Please Turn Off BBG Before Loading.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show("Please Turn Off BBG Before Loading.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Information);
             return;
         }
         if (Tx2.Length % 256 > 0)
         {
-            MessageBox.Show("Invalidate Sample Length.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("Invalidate Sample Length.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             return;
         }
         SampleRate2 = (uint)numSourceSampleRate2.Value;
         if (SampleRate2 < SampleRateMin)
         {
-            MessageBox.Show("Invalidate SampleRate.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("Invalidate SampleRate.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             return;
         }
         // Disables the form during the blocking load, so no other device command can start partway
         // through.
-        base.Enabled = false;
+        Enabled = false;
         uvs.LoadIQ(Tx2, SampleRate2);
-        base.Enabled = true;
+        Enabled = true;
     }
 
     private void ButConfigUpdateOptions3_Click(object sender, EventArgs e)
     {
-        // Reads the handle once before checking it. A zero handle means no device session, and the
-        // method exits quietly.
-        _ = uvs.Handle;
+        // A zero handle means no device session, and the method exits quietly.
         if (uvs.Handle == IntPtr.Zero)
         {
             return;
@@ -555,14 +549,13 @@ public partial class FormAdvance : Forms.GrayForm
 
     private void ButConfigRefreshLan3_Click(object sender, EventArgs e)
     {
-        _ = uvs.Handle;
         if (uvs.Handle == IntPtr.Zero)
         {
             return;
         }
         string reply = uvs.Write("localip?");
         // The reply is expected as "ip:port". A reply without a colon makes parts[1] throw.
-        string[] parts = reply.Split(new char[1] { ':' });
+        string[] parts = reply.Split(':');
         txtConfigLanDeviceIp3.Text = parts[0].Trim();
         txtConfigLanDevicePort3.Text = parts[1].Trim();
         reply = uvs.Write("hostip?");
@@ -571,16 +564,15 @@ public partial class FormAdvance : Forms.GrayForm
 
     private void ButConfigUpdateLan3_Click(object sender, EventArgs e)
     {
-        _ = uvs.Handle;
         if (uvs.Handle == IntPtr.Zero)
         {
             return;
         }
         string command = string.Empty;
-        byte[] ip = new byte[4];
+        byte[] ip;
         if (!Uvs8.GetIp(txtConfigLanDeviceIp3.Text, out ip))
         {
-            MessageBox.Show("Invalidate Local IP Address", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("Invalidate Local IP Address", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             return;
         }
         // Any exception in this block, whether from port parsing or from the write itself, is
@@ -593,19 +585,19 @@ public partial class FormAdvance : Forms.GrayForm
         }
         catch
         {
-            MessageBox.Show("Invalidate Local Port Number", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("Invalidate Local Port Number", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             return;
         }
         if (!Uvs8.GetIp(txtConfigLanHostIp3.Text, out ip))
         {
-            MessageBox.Show("Invalidate Host IP Address", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("Invalidate Host IP Address", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             return;
         }
         command = "hostip " + Uvs8.GetIpString(ip);
         uvs.Write(command);
         // The device applies the new network settings only after a restart, so the read-back shows
         // what was stored, not what is in use.
-        MessageBox.Show("Operation Complete.\n\nConfigurations effect from next restart. ", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        MessageBox.Show("Operation Complete.\n\nConfigurations effect from next restart. ", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Information);
         ButConfigRefreshLan3_Click(this, new EventArgs());
     }
 

@@ -1,5 +1,5 @@
 // Stand-in for the MATLAB runtime's array types (MathWorks.MATLAB.NET.Arrays), which are not to
-// be had here: only the conversions, comparison and ToArray calls that FormAdvance makes.
+// be had here: only the conversions and ToArray calls that FormAdvance makes.
 using System;
 
 namespace MathWorks.MATLAB.NET.Arrays
@@ -66,26 +66,6 @@ namespace MathWorks.MATLAB.NET.Arrays
         public static implicit operator MWCharArray(string text)
         {
             return text == null ? null : new MWCharArray(text);
-        }
-
-        public static bool operator ==(MWCharArray a, MWCharArray b)
-        {
-            return a?.text == b?.text;
-        }
-
-        public static bool operator !=(MWCharArray a, MWCharArray b)
-        {
-            return !(a == b);
-        }
-
-        public override bool Equals(object obj)
-        {
-            return obj is MWCharArray other && this == other;
-        }
-
-        public override int GetHashCode()
-        {
-            return text.GetHashCode();
         }
 
         public override string ToString()
