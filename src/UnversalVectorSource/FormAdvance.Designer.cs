@@ -1191,7 +1191,7 @@ namespace Unversal_Vector_Source {
 			this.labAnalogSineAmp11.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.labAnalogSineAmp11.Location = new System.Drawing.Point(10, 59);
 			this.labAnalogSineAmp11.Name = "labAnalogSineAmp11";
-			this.labAnalogSineAmp11.Size = new System.Drawing.Size(MinFirCoffCount, 16);
+			this.labAnalogSineAmp11.Size = new System.Drawing.Size(64, 16);
 			this.labAnalogSineAmp11.TabIndex = 3;
 			this.labAnalogSineAmp11.Text = "Amplitude";
 			this.labAnalogSineAmp11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1233,7 +1233,7 @@ namespace Unversal_Vector_Source {
 			// 
 			// listViewAnalogSine11
 			// 
-			this.listViewAnalogSine11.BackColor = System.Drawing.Color.FromArgb(MinFirCoffCount, MinFirCoffCount, MinFirCoffCount);
+			this.listViewAnalogSine11.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
 			this.listViewAnalogSine11.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.listViewAnalogSine11.ForeColor = System.Drawing.Color.White;
 			this.listViewAnalogSine11.HideSelection = false;
@@ -1344,7 +1344,7 @@ namespace Unversal_Vector_Source {
 			// listView_Mem1
 			// 
 			this.listView_Mem1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.listView_Mem1.BackColor = System.Drawing.Color.FromArgb(MinFirCoffCount, MinFirCoffCount, MinFirCoffCount);
+			this.listView_Mem1.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
 			this.listView_Mem1.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
 				this.columnHeader1,
 				this.columnHeader2,
@@ -1445,7 +1445,7 @@ namespace Unversal_Vector_Source {
 			this.butBasebandLoadDefaults1.Location = new System.Drawing.Point(81, 332);
 			this.butBasebandLoadDefaults1.Name = "butBasebandLoadDefaults1";
 			this.butBasebandLoadDefaults1.Size = new System.Drawing.Size(171, 30);
-			this.butBasebandLoadDefaults1.TabIndex = MinFirCoffCount;
+			this.butBasebandLoadDefaults1.TabIndex = 64;
 			this.butBasebandLoadDefaults1.Text = "Load Defaults";
 			this.butBasebandLoadDefaults1.UseVisualStyleBackColor = true;
 			// 
@@ -2350,7 +2350,7 @@ namespace Unversal_Vector_Source {
 			// 
 			this.butConfigRefreshLan3.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.butConfigRefreshLan3.ForeColor = System.Drawing.Color.SteelBlue;
-			this.butConfigRefreshLan3.Location = new System.Drawing.Point(400, MinFirCoffCount);
+			this.butConfigRefreshLan3.Location = new System.Drawing.Point(400, 64);
 			this.butConfigRefreshLan3.Name = "butConfigRefreshLan3";
 			this.butConfigRefreshLan3.Size = new System.Drawing.Size(256, 25);
 			this.butConfigRefreshLan3.TabIndex = 75;
@@ -2371,7 +2371,7 @@ namespace Unversal_Vector_Source {
 			// 
 			this.butConfigUpdateOptions3.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.butConfigUpdateOptions3.ForeColor = System.Drawing.Color.SteelBlue;
-			this.butConfigUpdateOptions3.Location = new System.Drawing.Point(42, MinFirCoffCount);
+			this.butConfigUpdateOptions3.Location = new System.Drawing.Point(42, 64);
 			this.butConfigUpdateOptions3.Name = "butConfigUpdateOptions3";
 			this.butConfigUpdateOptions3.Size = new System.Drawing.Size(256, 25);
 			this.butConfigUpdateOptions3.TabIndex = 73;
@@ -2380,7 +2380,7 @@ namespace Unversal_Vector_Source {
 			// 
 			// listConfgOptions3
 			// 
-			this.listConfgOptions3.BackColor = System.Drawing.Color.FromArgb(MinFirCoffCount, MinFirCoffCount, MinFirCoffCount);
+			this.listConfgOptions3.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
 			this.listConfgOptions3.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.listConfgOptions3.ForeColor = System.Drawing.Color.White;
 			this.listConfgOptions3.FullRowSelect = true;
@@ -3660,7 +3660,7 @@ namespace Unversal_Vector_Source {
 			// FormAdvance
 			// 
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-			this.BackColor = System.Drawing.Color.FromArgb(MinFirCoffCount, MinFirCoffCount, MinFirCoffCount);
+			this.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
 			this.ClientSize = new System.Drawing.Size(1629, 1100);
 			this.Controls.Add(this.comboTrig);
 			this.Controls.Add(this.labTrig);

@@ -101,9 +101,9 @@ namespace Unversal_Vector_Source.Forms
             // The mouse capture must be released first, otherwise the window manager does not take
             // over the drag.
             ReleaseCapture();
-            // 61440 + 18 equals SC_MOVE (0xF010) plus 0x12; HTCAPTION (2) is not used here. Sent
-            // as WM_SYSCOMMAND, it starts the same move loop as a caption drag.
-            SendMessage(this.Handle, WM_SYSCOMMAND, (61440 + 18), 0);
+            // SC_MOVE plus HTCAPTION, sent as WM_SYSCOMMAND, starts the same move loop as a caption
+            // drag.
+            SendMessage(this.Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
         }
         private void subClose_Click(object sender, EventArgs e)
         {
