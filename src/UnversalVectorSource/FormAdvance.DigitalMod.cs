@@ -75,7 +75,6 @@ namespace Unversal_Vector_Source
 
         private void ButCodeView12_Click(object sender, EventArgs e)
         {
-            int L = code12.Length;
             fd.Text = "Coding";
             fd.DataType = "Int";
             fd.DataInt = code12;
@@ -347,7 +346,6 @@ namespace Unversal_Vector_Source
                 default:
                     break;
             }
-            filterfft12 = new double[filter12.Length];
             filterfft12 = FFT(filter12);
             PlotFilter12();
         }
@@ -778,7 +776,7 @@ namespace Unversal_Vector_Source
             }
             double samplerate = Convert.ToDouble(txtWaveSampleRate12.Text) * 1e6;
             // Rates below 16 MHz are refused before anything is sent to the instrument.
-            if (samplerate < 16e6)
+            if (samplerate < SampleRateMin)
             {
                 MessageBox.Show("Invalidate SampleRate.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;

@@ -15,11 +15,6 @@ namespace Unversal_Vector_Source
 {
     public partial class FormAdvance : GrayForm
     {
-
-    }
-
-    partial class FormAdvance
-    {
         private void InitPanels()
         {
             /* Nav 1 : Panel 1 - Base Band */
@@ -214,8 +209,8 @@ namespace Unversal_Vector_Source
             comboFilter12.SelectedIndex = 0;
 
             numFilterAlpha12.Value = (decimal)alpha12;
-            numFilterSpan12.Value = (decimal)span12;
-            numFilterSps12.Value = (decimal)sps12;
+            numFilterSpan12.Value = span12;
+            numFilterSps12.Value = sps12;
 
             comboFilterPlot12.Items.Add("Time Domain");
             comboFilterPlot12.Items.Add("Freq Domain");
@@ -749,8 +744,6 @@ namespace Unversal_Vector_Source
         {
             CodeBits = (int)numDigitalCodeN12.Value;
             int l = (int)numDigitalInfoLength12.Value;
-            int k = CodeBits;
-            int n = (int)numDigitalModN12.Value;
 
             spreadUpSample = (int)numDsssUpsample12.Value;
             sps12 = (int)numFilterSps12.Value;
@@ -760,7 +753,7 @@ namespace Unversal_Vector_Source
             int symbolCount = l / CodeBits;
             txtWaveSymboCount12.Text = symbolCount.ToString();
             int wfmSampleCount = symbolCount;
-            decimal wfmSampleRate = (decimal)symbolrate;
+            decimal wfmSampleRate = symbolrate;
             // The sample count and sample rate are scaled by the same factors, so the duration
             // stays the symbol count divided by the symbol rate. With 333 symbols, spreading 4 and
             // sps 8, the waveform has 333*4*8 = 10656 samples at 32 times the symbol rate. Until

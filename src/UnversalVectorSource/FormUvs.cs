@@ -115,7 +115,7 @@ namespace Unversal_Vector_Source
                 // The frequency reply must parse as an unsigned integer and the power reply as a
                 // decimal. A reply that does not parse ends the query with a message, and QueryOnly
                 // is lowered again in finally.
-                this.numFrequency.number = (decimal)Convert.ToUInt64(line.Trim());
+                this.numFrequency.number = Convert.ToUInt64(line.Trim());
                 this.numFrequency.UpdateText();
 
                 // query power 
@@ -143,7 +143,7 @@ namespace Unversal_Vector_Source
                 if (Convert.ToInt32(line.Trim()) == 1)
                 {
                     this.mod = true;
-                    this.wsDarkLabMod.ForeColor = Color.FromArgb(128, 255, 128); ;
+                    this.wsDarkLabMod.ForeColor = Color.FromArgb(128, 255, 128);
                 }
                 else
                 {
@@ -157,7 +157,7 @@ namespace Unversal_Vector_Source
                 {
                     this.rf = true;
                     this.wsDarkLabRF.Text = "RF ON";
-                    this.wsDarkLabRF.ForeColor = Color.FromArgb(128, 255, 128); ;
+                    this.wsDarkLabRF.ForeColor = Color.FromArgb(128, 255, 128);
                 }
                 else
                 {
@@ -204,7 +204,7 @@ namespace Unversal_Vector_Source
                 e.Result = this.uvs.LoadWaveform(filename);
                 if (!(bool)e.Result)
                 {
-                    MessageBox.Show("Fail Load WFM File.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show("Fail Load WFM File.", "UVS", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 }
             }
         }
@@ -289,7 +289,7 @@ namespace Unversal_Vector_Source
             if (this.rf)
             {
                 this.wsDarkLabRF.Text = "RF ON";
-                this.wsDarkLabRF.ForeColor = Color.FromArgb(128, 255, 128); ;
+                this.wsDarkLabRF.ForeColor = Color.FromArgb(128, 255, 128);
             }
             else
             {
@@ -391,7 +391,6 @@ namespace Unversal_Vector_Source
             }
 
             this.wfmFile = ofd.FileName;
-            string tmpFile = Path.GetFileNameWithoutExtension(this.wfmFile);
 
             // The work type is set before the worker starts, because both DoWork and
             // RunWorkerCompleted switch on it.

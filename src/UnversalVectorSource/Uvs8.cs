@@ -148,12 +148,11 @@ namespace Unversal_Vector_Source
         private void Background_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             // Polls progress every 100 ms until StopMonitor clears backgroundRun.
-            while(backgroundRun == true)
+            while(backgroundRun)
             {
                 Thread.Sleep(100);
                 background.ReportProgress(GetProgress());
             }
-            return;
         }
         /// <summary>
         /// Values outside 0..100 are dropped because ProgressBar.Value throws on out-of-range
@@ -309,11 +308,11 @@ namespace Unversal_Vector_Source
         public bool LoadWaveform(string file)
         {
             Send("lock 1\n");
-            string rt = Read();
+            Read();
             bool ok = LoadWfm(Handle, file);
             Thread.Sleep(1);
             Send("lock 0\n");
-            rt = Read();
+            Read();
             return ok;
         }
         /// <summary>
@@ -323,10 +322,10 @@ namespace Unversal_Vector_Source
         public bool LoadIQ(double[] data, uint iqrate)
         {
             Send("lock 1\n");
-            string rt = Read();
+            Read();
             bool ok = LoadIQ(Handle, data, data.Length/2, iqrate);
             Send("lock 0\n");
-            rt = Read();
+            Read();
             return ok;
         }
         /// <summary>
@@ -336,7 +335,7 @@ namespace Unversal_Vector_Source
         public bool BbgOn()
         {
             Send("lock 1\n");
-            string rt = Read();
+            Read();
             return DacStart(Handle);
         }
         /// <summary>
@@ -345,7 +344,7 @@ namespace Unversal_Vector_Source
         public bool BbgOff()
         {
            Send("lock 0\n");
-           string rt = Read();
+           Read();
            return DacStop(Handle);
         }
         /// <summary>
@@ -399,7 +398,7 @@ namespace Unversal_Vector_Source
 
         public static string GetIpString(byte[] ip)
         {
-            return string.Empty + ip[0].ToString("D3") + "." + ip[1].ToString("D3") + "." + ip[2].ToString("D3") + "." + ip[3].ToString("D3");
+            return ip[0].ToString("D3") + "." + ip[1].ToString("D3") + "." + ip[2].ToString("D3") + "." + ip[3].ToString("D3");
         }
     }
 }

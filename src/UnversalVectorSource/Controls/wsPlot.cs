@@ -80,7 +80,7 @@ namespace Unversal_Vector_Source.Controls
         }
         private void UpdateText(Graphics g, wsPlotProperty property)
         {
-            Brush b = new SolidBrush(property.ForeColor); ;
+            Brush b = new SolidBrush(property.ForeColor);
             Font f = property.TitleFont;
             SizeF size = g.MeasureString(property.Title, f);
             // Centres the title horizontally across the whole width and vertically within the top
