@@ -293,7 +293,7 @@ public partial class FormAdvance : Forms.GrayForm
             case "PN Code":
                 {
                     byte[] code2 = comm.PN(pnorder2);
-                    despread = comm.deDSSS2(filtered, code2, dsssN);
+                    despread = comm.deDSSS2(filtered, code2, dsssSample2);
                     break;
                 }
         }
@@ -349,7 +349,7 @@ public partial class FormAdvance : Forms.GrayForm
         span2 = (int)numChanFilterSpan2.Value;
         alpha2 = (double)numChanFilterAlpha2.Value;
         pnorder2 = (int)numChanDsssN2.Value;
-        dsssN = (int)numChanDsssSample2.Value;
+        dsssSample2 = (int)numChanDsssSample2.Value;
         filterMod2 = comboChanFilter2.Text;
         dsssMode2 = comboChanDsss2.Text;
         snr2 = (double)numChanSnr_2.Value;

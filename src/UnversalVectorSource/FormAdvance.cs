@@ -298,7 +298,7 @@ namespace Unversal_Vector_Source
         int span2 = 12;
         double alpha2 = 0.35;
         int pnorder2 = 15;
-        int dsssN = 4;
+        int dsssSample2 = 4;
         double[] I2 = new double[0], Q2 = new double[0];
         double snr2 = 20.0;
         double[] Tx2 = new double[0];

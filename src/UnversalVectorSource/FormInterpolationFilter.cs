@@ -205,12 +205,12 @@ namespace Unversal_Vector_Source
             this.IntN = (int)this.numIntpN.Value;
             // The division is done in double, so the cutoff is not truncated: 96 / 8 / 2 gives 6,
             // and 100 / 8 / 2 gives 6.25. The factor spin box starts at 1.
-            double samplerate = (double)this.IntN / this.IntFactor / 2;
-            int b1 = this.IntN / 2;
+            double cutoff = (double)this.IntN / this.IntFactor / 2;
+            int halfOrder = this.IntN / 2;
             // Sampling rate is IntN and the cutoff sits 5% above IntN / (2·factor). With the
-            // defaults that is 6.3 of 96, against a nominal 6. Half-order b1 makes the filter 2·b1
-            // + 1 taps long, so 96 yields 97 coefficients.
-            this.coeff = FirCoefficients.LowPass(this.IntN, samplerate * 1.05, 1, b1);
+            // defaults that is 6.3 of 96, against a nominal 6. The half order makes the filter
+            // 2·halfOrder + 1 taps long, so 96 yields 97 coefficients.
+            this.coeff = FirCoefficients.LowPass(this.IntN, cutoff * 1.05, 1, halfOrder);
             // The window is sized from coeff.Length rather than IntN, because the tap count is odd
             // and exceeds IntN by one for even IntN. The combo text must match a GetWindow case
             // exactly, or cof is null and the loop below throws.

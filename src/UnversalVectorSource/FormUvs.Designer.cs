@@ -48,7 +48,7 @@ namespace Unversal_Vector_Source
             this.wsDarkLabWFM = new Unversal_Vector_Source.wsControls.wsDarkLabel();
             this.progressBar1 = new System.Windows.Forms.ProgressBar();
             this.wsRoundButtonSettings = new Unversal_Vector_Source.wsControls.wsRoundButton();
-            this.wsRoundButtonAdvanced = new Unversal_Vector_Source.wsControls.wsRoundButton();
+            this.wsRoundButtonDevelop = new Unversal_Vector_Source.wsControls.wsRoundButton();
             this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.refreshToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -314,20 +314,20 @@ namespace Unversal_Vector_Source
             this.wsRoundButtonSettings.MouseEnter += new System.EventHandler(this.WsRoundButtonSettings_MouseEnter);
             this.wsRoundButtonSettings.MouseLeave += new System.EventHandler(this.WsRoundButtonSettings_MouseLeave);
             // 
-            // wsRoundButtonAdvanced
+            // wsRoundButtonDevelop
             // 
-            this.wsRoundButtonAdvanced.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.wsRoundButtonAdvanced.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.wsRoundButtonAdvanced.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.wsRoundButtonAdvanced.ForeColor = System.Drawing.Color.Wheat;
-            this.wsRoundButtonAdvanced.Lab = "D";
-            this.wsRoundButtonAdvanced.Location = new System.Drawing.Point(351, 34);
-            this.wsRoundButtonAdvanced.Name = "wsRoundButtonAdvanced";
-            this.wsRoundButtonAdvanced.Size = new System.Drawing.Size(18, 18);
-            this.wsRoundButtonAdvanced.TabIndex = 34;
-            this.wsRoundButtonAdvanced.Click += new System.EventHandler(this.wsRoundButtonAdvanced_Click);
-            this.wsRoundButtonAdvanced.MouseEnter += new System.EventHandler(this.WsRoundButtonAdvanced_MouseEnter);
-            this.wsRoundButtonAdvanced.MouseLeave += new System.EventHandler(this.WsRoundButtonAdvanced_MouseLeave);
+            this.wsRoundButtonDevelop.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.wsRoundButtonDevelop.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.wsRoundButtonDevelop.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.wsRoundButtonDevelop.ForeColor = System.Drawing.Color.Wheat;
+            this.wsRoundButtonDevelop.Lab = "D";
+            this.wsRoundButtonDevelop.Location = new System.Drawing.Point(351, 34);
+            this.wsRoundButtonDevelop.Name = "wsRoundButtonDevelop";
+            this.wsRoundButtonDevelop.Size = new System.Drawing.Size(18, 18);
+            this.wsRoundButtonDevelop.TabIndex = 34;
+            this.wsRoundButtonDevelop.Click += new System.EventHandler(this.wsRoundButtonDevelop_Click);
+            this.wsRoundButtonDevelop.MouseEnter += new System.EventHandler(this.WsRoundButtonDevelop_MouseEnter);
+            this.wsRoundButtonDevelop.MouseLeave += new System.EventHandler(this.WsRoundButtonDevelop_MouseLeave);
             // 
             // backgroundWorker1
             // 
@@ -395,7 +395,7 @@ namespace Unversal_Vector_Source
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(386, 192);
             this.Controls.Add(this.labTag);
-            this.Controls.Add(this.wsRoundButtonAdvanced);
+            this.Controls.Add(this.wsRoundButtonDevelop);
             this.Controls.Add(this.wsRoundButtonSettings);
             this.Controls.Add(this.progressBar1);
             this.Controls.Add(this.wsDarkLabWFM);
@@ -412,7 +412,7 @@ namespace Unversal_Vector_Source
             this.Controls.SetChildIndex(this.wsDarkLabWFM, 0);
             this.Controls.SetChildIndex(this.progressBar1, 0);
             this.Controls.SetChildIndex(this.wsRoundButtonSettings, 0);
-            this.Controls.SetChildIndex(this.wsRoundButtonAdvanced, 0);
+            this.Controls.SetChildIndex(this.wsRoundButtonDevelop, 0);
             this.Controls.SetChildIndex(this.systemClose, 0);
             this.Controls.SetChildIndex(this.labTag, 0);
             this.wsDarkPanel1.ResumeLayout(false);
@@ -439,7 +439,7 @@ namespace Unversal_Vector_Source
         private wsDarkLabel wsDarkLabWFM;
         private System.Windows.Forms.ProgressBar progressBar1;
         private wsRoundButton wsRoundButtonSettings;
-        private wsRoundButton wsRoundButtonAdvanced;
+        private wsRoundButton wsRoundButtonDevelop;
         private System.ComponentModel.BackgroundWorker backgroundWorker1;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem refreshToolStripMenuItem;

@@ -35,7 +35,7 @@ namespace Unversal_Vector_Source
         /// </summary>
         private FormAdvance fbb = new FormAdvance();
         private FormSettings fst = new FormSettings();
-        private FormDevelop fac = new FormDevelop();
+        private FormDevelop fdev = new FormDevelop();
 
         /// <summary>
         ///  BaseBand Generator Status
@@ -350,13 +350,13 @@ namespace Unversal_Vector_Source
             this.UpdateWfmList();
         }
 
-        private void wsRoundButtonAdvanced_Click(object sender, EventArgs e)
+        private void wsRoundButtonDevelop_Click(object sender, EventArgs e)
         {
-            this.fac.Text = "Develop Mode";
+            this.fdev.Text = "Develop Mode";
             // The develop form is placed against the right edge of this form.
-            this.fac.Location = new Point(this.Location.X + this.Width, this.Location.Y);
-            this.fac.uvs = this.uvs;
-            this.fac.ShowDialog();
+            this.fdev.Location = new Point(this.Location.X + this.Width, this.Location.Y);
+            this.fdev.uvs = this.uvs;
+            this.fdev.ShowDialog();
         }
 
         private void wsDarkLabWFM_Click(object sender, EventArgs e)
@@ -529,12 +529,12 @@ namespace Unversal_Vector_Source
             this.labTag.Text = string.Empty;
         }
 
-        private void WsRoundButtonAdvanced_MouseEnter(object sender, EventArgs e)
+        private void WsRoundButtonDevelop_MouseEnter(object sender, EventArgs e)
         {
             this.labTag.Text = "Dev Mode";
         }
 
-        private void WsRoundButtonAdvanced_MouseLeave(object sender, EventArgs e)
+        private void WsRoundButtonDevelop_MouseLeave(object sender, EventArgs e)
         {
             this.labTag.Text = string.Empty;
         }

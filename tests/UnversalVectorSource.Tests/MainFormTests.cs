@@ -173,7 +173,7 @@ namespace UnversalVectorSource.Tests
             using (var f = Start())
             {
                 string reply = null;
-                Ui.Answer(() => Ui.Raise(f, "wsRoundButtonAdvanced_Click"), d =>
+                Ui.Answer(() => Ui.Raise(f, "wsRoundButtonDevelop_Click"), d =>
                 {
                     Assert.Equal(f.Location.X + f.Width, d.Location.X);
                     Ui.Get<TextBox>(d, "txtCommand").Text = "freq?";
